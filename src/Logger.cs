@@ -12,7 +12,8 @@ namespace SOLVARIO.KJTool
 			Trace,
 			Debug,
 			Normal,
-			High
+			High,
+			None
 		}
 
 		/// <summary>ログ出力デリゲート</summary>
