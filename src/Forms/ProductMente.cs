@@ -218,12 +218,16 @@ namespace SOLVARIO.KJTool.Forms
                 // 各セルの基準値
                 foreach (var cell in o.aryCells)
                 {
-                    // Only enabled cells are copied into the boxes. Disabled cells keep whatever
-                    // text they already had.
+                    // Only enabled cells are copied into the boxes. Disabled cells are emptied, so
+                    // no value of the product shown before is left in them.
                     if (cell.Enabled)
                     {
                         this.aryCFM[cell.ColIndex, cell.RowIndex].BasePointBottom = cell.BasePointBottom.ToString();
                         this.aryCFM[cell.ColIndex, cell.RowIndex].BasePointTop = cell.BasePointTop.ToString();
+                    }
+                    else
+                    {
+                        this.aryCFM[cell.ColIndex, cell.RowIndex].Clear();
                     }
                 }
 
