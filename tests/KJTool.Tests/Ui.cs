@@ -78,11 +78,7 @@ namespace KJTool.Tests
 
         public static void Click(Control parent, string name)
         {
-            var c = Get<Control>(parent, name);
-            var b = c as ButtonBase;
-            if (b is Button) ((Button)b).PerformClick();
-            else if (b is RadioButton) ((RadioButton)b).PerformClick();
-            else Raise(c, "OnClick", EventArgs.Empty);
+            Raise(Get<Control>(parent, name), "OnClick", EventArgs.Empty);
             Pump();
         }
 
@@ -203,7 +199,7 @@ namespace KJTool.Tests
                 var buttons = (Button[])box.GetType().GetField("buttons", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
                 var button = Answers.Count > 0 ? buttons.First(b => b != null && b.Text == Answers.Peek().ToString()) : buttons[0];
                 if (Answers.Count > 0) Answers.Dequeue();
-                button.PerformClick();
+                Raise(button, "OnClick", EventArgs.Empty);
             }
         }
     }
