@@ -15,8 +15,8 @@ namespace SOLVARIO.KJTool
     public static class KJCommon
     {
         /// <summary>
-        /// Grid size limits, presumably matching the hit offsets in the skill table, which reach x
-        /// + 1 and y - 1.
+        /// Size of the cell grid: 2 columns by 4 rows, as Product.aryCells. Column indexes run 0 to
+        /// MAX_CELL_COL - 1 and row indexes 0 to MAX_CELL_ROW - 1.
         /// </summary>
         public const int MAX_CELL_COL = 2;
         public const int MAX_CELL_ROW = 4;

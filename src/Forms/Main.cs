@@ -371,11 +371,9 @@ namespace SOLVARIO.KJTool.Forms
             //いた場合は役目後に再びフォーカスを取り返す
             var focusCrl = this.ActiveControl;
             rtbLog.Focus();
-            if (level == Logger.LogLevel.High)
-            {
-                // SelectionColor is set just before AppendText, so only the appended text is red.
-                rtbLog.SelectionColor = Color.Red;
-            }
+            // SelectionColor is set just before AppendText, so only the appended text is red and
+            // the lines after it take the box's own colour again.
+            rtbLog.SelectionColor = (level == Logger.LogLevel.High) ? Color.Red : rtbLog.ForeColor;
 
             rtbLog.AppendText(logMessage);
 
@@ -431,8 +429,8 @@ namespace SOLVARIO.KJTool.Forms
                 var tgtColIdx = selectedCellPt.X + pt.X;
                 var tgtRowIdx = cellUIsPanel.BaseCellPoint.Y + pt.Y;
                 //画面内である
-                if (tgtColIdx >= 0 && tgtColIdx <= 2
-                    && tgtRowIdx >= 0 && tgtRowIdx <= 4)
+                if (tgtColIdx >= 0 && tgtColIdx < KJCommon.MAX_CELL_COL
+                    && tgtRowIdx >= 0 && tgtRowIdx < KJCommon.MAX_CELL_ROW)
                 {
                     //叩けるマスである
                     if (cellUIsPanel.aryCellUI[tgtColIdx, tgtRowIdx].Enabled)
@@ -599,8 +597,8 @@ namespace SOLVARIO.KJTool.Forms
             //ランダムヒットが指定されていない場合は、ここに来ない
             while (retPts.Count < sklBase.RandomHitNum)
             {
-                int colIdx = KJCommon.rdm.Next(3);
-                int rowIdx = KJCommon.rdm.Next(5);
+                int colIdx = KJCommon.rdm.Next(KJCommon.MAX_CELL_COL);
+                int rowIdx = KJCommon.rdm.Next(KJCommon.MAX_CELL_ROW);
                 //バリア等による無効化
                 if (TargetPrd.aryCells[colIdx, rowIdx].Enabled)
                 {

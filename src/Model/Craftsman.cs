@@ -122,7 +122,9 @@ namespace SOLVARIO.KJTool.Model
 		/// <summary>状態からシーンを設定する</summary>
 		public static void StartWork(SimulateScene ss)
 		{
-			// ヘパイトス
+			// ヘパイトス: reset first, as StartWork() does, so the status event always fires and
+			// the new command panel's button follows the scene's status.
+			SpecailPowerStatus = HephaestusStatus.Still;
 			SpecailPowerStatus = ss.HephaestusStatus;
 			// 集中力
 			RestConcentration = ss.RestConcentration;

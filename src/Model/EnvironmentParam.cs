@@ -673,9 +673,9 @@ namespace SOLVARIO.KJTool.Model
             // cannot fire special turn events for the item.
             Product.BaseMetalKind temp = BaseMetal;
             BaseMetal = Product.BaseMetalKind.Normal;
-            // If the gauge is already 1000, nothing is raised at all, because the Thermometer
-            // setter ignores an unchanged value.
-            Thermometer = 1000;
+            // The turn is recomputed even when the gauge already holds 1000, so the last work's
+            // turn never carries over.
+            RestartThermometer(1000);
             // Restoring the base metal does not recompute the turn, so NowTurnMode stays Normal
             // until the gauge next changes.
             BaseMetal = temp;
@@ -690,8 +690,22 @@ namespace SOLVARIO.KJTool.Model
             // BaseMetal is set before the gauge so that the turn is computed for this scene's
             // metal.
             BaseMetal = ss.Product.BaseMetal;
-            // If the scene's gauge equals the current one, no turn recomputation or event happens.
-            Thermometer = ss.Thermometer;
+            RestartThermometer(ss.Thermometer);
+        }
+
+        /// <summary>
+        /// 作業開始時に温度計を設定する。現在と同じ値でもターンを計算し直し、ThermometerChanged を発生させる
+        /// </summary>
+        private static void RestartThermometer(int thermometer)
+        {
+            if (_thermometer != thermometer)
+            {
+                Thermometer = thermometer;
+                return;
+            }
+            SetTurnMode(_thermometer);
+            if (ThermometerChanged != null)
+                ThermometerChanged(null, null);
         }
 
         /// <summary>

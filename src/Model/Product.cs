@@ -469,6 +469,7 @@ namespace SOLVARIO.KJTool.Model
                     c.CriticalStatus = CriticalStatus.NotCritical;
                 }
             }
+            this.ResetBonusCell();
             this.SetBasePointReal();
         }
         /// <summary>シミュレート用場面情報から商品設定</summary>
@@ -477,6 +478,7 @@ namespace SOLVARIO.KJTool.Model
         {
             // Real base points are redrawn first so that the critical cases below can overwrite
             // them with values consistent with the saved state.
+            this.ResetBonusCell();
             this.SetBasePointReal();
             for (int r = 0; r < 4; r++)
             {

@@ -33,6 +33,13 @@ namespace KJTool.Tests
         /// <summary>Starts a test in the working folder with the shipped data files as installed.</summary>
         public static void Fresh()
         {
+            // Screens a failed test left open are closed first.
+            if (Application.OpenForms.Count > 0)
+            {
+                Pump(1500);
+                foreach (var f in Application.OpenForms.Cast<Form>().Reverse().ToList()) f.Close();
+                Pump();
+            }
             Directory.CreateDirectory(Dir);
             Environment.CurrentDirectory = Dir;
             foreach (var f in new[] { "Product.xml", "SettingData.xml" })
@@ -69,6 +76,39 @@ namespace KJTool.Tests
             KJCommon.ProductList.AddProductRow(row);
             KJCommon.SaveData();
             return new Product(row);
+        }
+
+        /// <summary>
+        /// Opens the main screen for a product as 商品選択's 開始 does, runs the test on it, and
+        /// closes it.
+        /// </summary>
+        public static void WithMain(Product product, EnvironmentParam.ProgramMode mode, Action<SOLVARIO.KJTool.Forms.Main> act, SimulateScene scene = null)
+        {
+            EnvironmentParam.Mode = mode;
+            product.Rest();
+            EnvironmentParam.BaseMetal = product.BaseMetal;
+            var main = new SOLVARIO.KJTool.Forms.Main { TargetPrd = product, SimulateScene = scene };
+            main.Show();
+            Pump(100);
+            try
+            {
+                act(main);
+            }
+            finally
+            {
+                Close(main);
+            }
+        }
+
+        /// <summary>
+        /// Closes the main screen once its meter and hit animations are over: they run on timer
+        /// threads that draw through Invoke and may not meet a disposed screen.
+        /// </summary>
+        public static void Close(Form main)
+        {
+            Pump(1500);
+            main.Close();
+            Pump();
         }
 
         public static T Get<T>(Control parent, string name) where T : Control
