@@ -61,6 +61,15 @@ namespace SOLVARIO.KJTool.Forms
             // This is called once at load to set the memo button label. With null arguments, it
             // relies on the handler never reading sender or e.
             fsWatcher_Event(null, null);
+
+            // 手順メモの登録・削除に追従する（イベントはこの画面のスレッドで受ける）。
+            // The watcher takes the full path, which resolves the folder's backslashes.
+            Directory.CreateDirectory(KJCommon.RoutinMemoFolder);
+            var fsWatcher = new FileSystemWatcher(Path.GetFullPath(KJCommon.RoutinMemoFolder)) { SynchronizingObject = this };
+            fsWatcher.Created += fsWatcher_Event;
+            fsWatcher.Deleted += fsWatcher_Event;
+            fsWatcher.EnableRaisingEvents = true;
+            this.components.Add(fsWatcher);
         }
 
         private void Main_Shown(object sender, EventArgs e)

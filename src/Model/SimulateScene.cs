@@ -146,6 +146,17 @@ namespace SOLVARIO.KJTool.Model
             // rewrite the whole file.
             if (!dsSimulateScenes.SimulateScenes.Contains(this.argRow))
             {
+                // The file is read again first, so a scene deleted in SelectSimulateScene since
+                // this data set was loaded is not written back. Clearing the table also drops the
+                // values of a row not yet added, so they are carried over to a new row.
+                var values = this.argRow.ItemArray;
+                dsSimulateScenes.SimulateScenes.Clear();
+                if (File.Exists(DataFileName))
+                {
+                    dsSimulateScenes.ReadXml(DataFileName);
+                }
+                this.argRow = dsSimulateScenes.SimulateScenes.NewSimulateScenesRow();
+                this.argRow.ItemArray = values;
                 dsSimulateScenes.SimulateScenes.AddSimulateScenesRow(this.argRow);
             }
             dsSimulateScenes.WriteXml(DataFileName);

@@ -157,6 +157,14 @@ namespace KJTool.Tests
             Pump();
         }
 
+        /// <summary>Pumps messages until the condition holds or the time is up; returns the condition.</summary>
+        public static bool Until(Func<bool> condition, int ms = 5000)
+        {
+            var end = DateTime.Now.AddMilliseconds(ms);
+            while (!condition() && DateTime.Now < end) Pump();
+            return condition();
+        }
+
         /// <summary>Runs steps in order, each when a visible form of its type is open.</summary>
         public static Step On<T>(Action<T> act) where T : Form
         {
