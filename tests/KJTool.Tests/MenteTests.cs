@@ -116,6 +116,18 @@ namespace KJTool.Tests
                 Assert.True(Ui.Get<CheckBox>(f, "cbOnEnterThermometerDown").Checked);
                 f.Close();
             }));
+
+            // the calculator follows them: Enter cools by 50, Delete keeps the points
+            var p = Ui.AddProduct("ツボ", Product.ProductKind.Tsubo, Product.BaseMetalKind.Normal, "10,20");
+            Ui.WithMain(p, EnvironmentParam.ProgramMode.Calculator, m =>
+            {
+                Ui.Click(m, "cellUI0_0");
+                Ui.Key(m, Keys.D5);
+                Ui.Key(m, Keys.Enter);
+                Assert.Equal(950, EnvironmentParam.Thermometer);
+                Ui.Key(m, Keys.Delete);
+                Assert.Equal(5, p.aryCells[0, 0].NowPoint);
+            });
         }
     }
 }

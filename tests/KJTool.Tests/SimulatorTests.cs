@@ -87,7 +87,7 @@ namespace KJTool.Tests
         private static void Sim(Product.BaseMetalKind metal, System.Action<Main> act)
         {
             Ui.Fresh();
-            var p = Ui.AddProduct("剣", Product.ProductKind.RyouteKen, metal, AllCells);
+            var p = Ui.AddProduct("剣", Product.ProductKind.RyouteKen, metal, AllCells.Replace("100,120", "300,320"));
             Craftsman.MaxConcentration = 200;
             Ui.WithMain(p, EnvironmentParam.ProgramMode.Simulater, act);
         }
@@ -208,6 +208,65 @@ namespace KJTool.Tests
                 Assert.Equal(Craftsman.HephaestusStatus.Done, Craftsman.SpecailPowerStatus);
                 Assert.False(Ui.Get<SkillButton>(m, "sbHephaestus").Enabled);
             }, scene);
+        }
+
+        [Theory]
+        [InlineData(Product.BaseMetalKind.BaiHan, TurnMode.DamegeBai, "ダメージ２倍", "ダメージ２倍ターン")]
+        [InlineData(Product.BaseMetalKind.SyuchuChange, TurnMode.SyuchuDown, "集中力半減", "消費集中力が半減")]
+        [InlineData(Product.BaseMetalKind.BaiCritical, TurnMode.BaiCritical, "２倍会心", "が２倍、会心率UP!")]
+        [InlineData(Product.BaseMetalKind.Recover, TurnMode.Normal, null, "回復した")]
+        public void EachBaseMetalHasItsTurnAt800(Product.BaseMetalKind metal, TurnMode turn, string notice, string log)
+        {
+            Sim(metal, m =>
+            {
+                Strike(m, "sbNormal", "cellUI0_0");
+                Ui.Key(m, Keys.Enter);
+                Ui.Key(m, Keys.Enter);
+                var before = m.TargetPrd.aryCells[0, 0].NowPoint;
+                Ui.Key(m, Keys.Enter);
+                Assert.Equal(800, EnvironmentParam.Thermometer);
+                Assert.Equal(turn, EnvironmentParam.NowTurnMode);
+                var label = Ui.Get<Label>(m, "lblNotifyTurnMode");
+                Assert.Equal(notice != null, label.Visible);
+                if (notice != null) Assert.Equal(notice, label.Text);
+                Assert.Contains(log, Ui.Get<RichTextBox>(m, "rtbLog").Text);
+                if (metal == Product.BaseMetalKind.SyuchuChange)
+                {
+                    Ui.Key(m, Keys.Enter);
+                    Assert.Equal(200 - 4 * 5 - 3, Craftsman.RestConcentration);
+                }
+            });
+        }
+
+        [Fact]
+        public void TemperatureZeroFinishesTheWorkByItself()
+        {
+            Sim(Product.BaseMetalKind.Normal, m =>
+            {
+                for (int i = 0; i < 4; i++) Ui.Click(m, "sbHiyashikomi");
+                Assert.Equal(1, m.TargetPrd.SimTotalMakeCount);
+                Assert.Equal(1000, EnvironmentParam.Thermometer);
+                Assert.Equal(200, Craftsman.RestConcentration);
+            });
+        }
+
+        [Theory]
+        [InlineData(KajiHammer.HammerType.Lightning, Craftsman.HephaestusStatus.Ready, 100)]
+        [InlineData(KajiHammer.HammerType.Miracle, Craftsman.HephaestusStatus.Still, 130)]
+        [InlineData(KajiHammer.HammerType.Special, Craftsman.HephaestusStatus.Still, 100)]
+        public void LightAndMiracleHammersGiveTheirStartBonus(KajiHammer.HammerType type, Craftsman.HephaestusStatus status, int concentration)
+        {
+            Ui.Fresh();
+            var hammer = (DataSetKJTool.HammerRow)new DataSetKJTool().Hammer.NewRow();
+            hammer.Type = (int)type;
+            hammer.OnStartSpecialPowerRaiseRate = 10;
+            Craftsman.Hammer = hammer;
+            Craftsman.MaxConcentration = 100;
+            EnvironmentParam.Mode = EnvironmentParam.ProgramMode.Simulater;
+            Craftsman.StartWork();
+            Assert.Equal(status, Craftsman.SpecailPowerStatus);
+            Assert.Equal(concentration, Craftsman.RestConcentration);
+            Craftsman.Hammer = null;
         }
     }
 }
