@@ -68,11 +68,10 @@ namespace SOLVARIO.KJTool.Forms
             0,
             0,
             65536});
-            this.nudCriticalRateOnIncreaseConcentration.Location = new System.Drawing.Point(200, 14);
+            this.nudCriticalRateOnIncreaseConcentration.Location = new System.Drawing.Point(240, 14);
             this.nudCriticalRateOnIncreaseConcentration.Name = "nudCriticalRateOnIncreaseConcentration";
-            this.nudCriticalRateOnIncreaseConcentration.Size = new System.Drawing.Size(60, 19);
+            this.nudCriticalRateOnIncreaseConcentration.Size = new System.Drawing.Size(75, 19);
             this.nudCriticalRateOnIncreaseConcentration.TabIndex = 1;
-            this.nudCriticalRateOnIncreaseConcentration.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblCriticalRateOnDoubleDamage
             // 
@@ -90,11 +89,10 @@ namespace SOLVARIO.KJTool.Forms
             0,
             0,
             65536});
-            this.nudCriticalRateOnDoubleDamage.Location = new System.Drawing.Point(200, 41);
+            this.nudCriticalRateOnDoubleDamage.Location = new System.Drawing.Point(240, 41);
             this.nudCriticalRateOnDoubleDamage.Name = "nudCriticalRateOnDoubleDamage";
-            this.nudCriticalRateOnDoubleDamage.Size = new System.Drawing.Size(60, 19);
+            this.nudCriticalRateOnDoubleDamage.Size = new System.Drawing.Size(75, 19);
             this.nudCriticalRateOnDoubleDamage.TabIndex = 3;
-            this.nudCriticalRateOnDoubleDamage.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblKnackCriticalPercentOnNerai
             // 
@@ -112,11 +110,10 @@ namespace SOLVARIO.KJTool.Forms
             0,
             0,
             65536});
-            this.nudKnackCriticalPercentOnNerai.Location = new System.Drawing.Point(200, 68);
+            this.nudKnackCriticalPercentOnNerai.Location = new System.Drawing.Point(240, 68);
             this.nudKnackCriticalPercentOnNerai.Name = "nudKnackCriticalPercentOnNerai";
-            this.nudKnackCriticalPercentOnNerai.Size = new System.Drawing.Size(60, 19);
+            this.nudKnackCriticalPercentOnNerai.Size = new System.Drawing.Size(75, 19);
             this.nudKnackCriticalPercentOnNerai.TabIndex = 5;
-            this.nudKnackCriticalPercentOnNerai.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblKnackCriticalPercentOnBounus
             // 
@@ -134,11 +131,10 @@ namespace SOLVARIO.KJTool.Forms
             0,
             0,
             65536});
-            this.nudKnackCriticalPercentOnBounus.Location = new System.Drawing.Point(200, 95);
+            this.nudKnackCriticalPercentOnBounus.Location = new System.Drawing.Point(240, 95);
             this.nudKnackCriticalPercentOnBounus.Name = "nudKnackCriticalPercentOnBounus";
-            this.nudKnackCriticalPercentOnBounus.Size = new System.Drawing.Size(60, 19);
+            this.nudKnackCriticalPercentOnBounus.Size = new System.Drawing.Size(75, 19);
             this.nudKnackCriticalPercentOnBounus.TabIndex = 7;
-            this.nudKnackCriticalPercentOnBounus.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblKnackCriticalPercentOnNormal
             // 
@@ -156,11 +152,10 @@ namespace SOLVARIO.KJTool.Forms
             0,
             0,
             65536});
-            this.nudKnackCriticalPercentOnNormal.Location = new System.Drawing.Point(200, 122);
+            this.nudKnackCriticalPercentOnNormal.Location = new System.Drawing.Point(240, 122);
             this.nudKnackCriticalPercentOnNormal.Name = "nudKnackCriticalPercentOnNormal";
-            this.nudKnackCriticalPercentOnNormal.Size = new System.Drawing.Size(60, 19);
+            this.nudKnackCriticalPercentOnNormal.Size = new System.Drawing.Size(75, 19);
             this.nudKnackCriticalPercentOnNormal.TabIndex = 9;
-            this.nudKnackCriticalPercentOnNormal.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // cbEnableAnimeEffect
             // 
@@ -219,7 +214,7 @@ namespace SOLVARIO.KJTool.Forms
             // 
             // btnClose
             // 
-            this.btnClose.Location = new System.Drawing.Point(185, 282);
+            this.btnClose.Location = new System.Drawing.Point(240, 282);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(75, 33);
             this.btnClose.TabIndex = 16;
@@ -231,7 +226,7 @@ namespace SOLVARIO.KJTool.Forms
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(274, 327);
+            this.ClientSize = new System.Drawing.Size(327, 327);
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.btnRegister);
             this.Controls.Add(this.cbNowPointClearOnDelete);
