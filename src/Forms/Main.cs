@@ -58,8 +58,8 @@ namespace SOLVARIO.KJTool.Forms
             toolTip1.SetToolTip(btnRest, "現在の職人仕事を終えます。作成数の統計には反映されません");
             toolTip1.SetToolTip(btnShiageru, "職人仕事を仕上げます。出来場は作成数の統計情報に反映されます");
 
-            // This is called once at load to set the memo button label. With null arguments, it
-            // relies on the handler never reading sender or e.
+            // This is called once at load to set the memo button label, then by the watcher below.
+            // With null arguments, it relies on the handler never reading sender or e.
             fsWatcher_Event(null, null);
 
             // 手順メモの登録・削除に追従する（イベントはこの画面のスレッドで受ける）。

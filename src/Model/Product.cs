@@ -454,8 +454,8 @@ namespace SOLVARIO.KJTool.Model
         }
 
         /// <summary>
-        /// Clears points and critical state only for enabled cells, then redraws the hidden real
-        /// base points.
+        /// Clears points and critical state only for enabled cells and the bonus cell, then redraws
+        /// the hidden real base points.
         /// </summary>
         public void Rest()
         {
@@ -476,9 +476,9 @@ namespace SOLVARIO.KJTool.Model
         /// <param name="ss">シミュレート場面</param>
         public void Rest(SimulateScene ss)
         {
+            this.ResetBonusCell();
             // Real base points are redrawn first so that the critical cases below can overwrite
             // them with values consistent with the saved state.
-            this.ResetBonusCell();
             this.SetBasePointReal();
             for (int r = 0; r < 4; r++)
             {

@@ -14,8 +14,8 @@ namespace SOLVARIO.KJTool.Model
         private Product _product;
 
         /// <summary>
-        /// The scene file is read once per process from the working directory; a missing file
-        /// leaves an empty data set.
+        /// The scene file is read at first use from the working directory, and again before a new
+        /// scene is saved; a missing file leaves an empty data set.
         /// </summary>
         static SimulateScene()
         {

@@ -14,16 +14,6 @@ namespace SOLVARIO.KJTool.UIComponent
             InitializeComponent();
         }
 
-        public override string Text
-        {
-            get { return base.Text; }
-            set
-            {
-                base.Text = value;
-                this.Invalidate();
-            }
-        }
-
         protected override void OnPaint(PaintEventArgs pe)
         {
             base.OnPaint(pe);
