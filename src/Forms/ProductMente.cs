@@ -461,6 +461,15 @@ namespace SOLVARIO.KJTool.Forms
                 default:
                     break;
             }
+
+            // 使用しない場所は空にしておく（登録時に前の種別の値が残らないように）
+            foreach (var cfm in this.aryCFM)
+            {
+                if (!cfm.Enabled)
+                {
+                    cfm.Clear();
+                }
+            }
         }
 
         #region 入力チェック
