@@ -60,7 +60,6 @@ namespace SOLVARIO.KJTool.Forms
             this.nudThermometer.Name = "nudThermometer";
             this.nudThermometer.Size = new System.Drawing.Size(48, 19);
             this.nudThermometer.TabIndex = 1;
-            this.nudThermometer.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudThermometer.ValueChanged += new System.EventHandler(this.nudThermometer_ValueChanged);
             this.nudThermometer.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.nudThermometer_PreviewKeyDown);
             // 

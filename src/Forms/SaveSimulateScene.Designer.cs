@@ -283,7 +283,6 @@ namespace SOLVARIO.KJTool.Forms
             this.nudThermometer.Name = "nudThermometer";
             this.nudThermometer.Size = new System.Drawing.Size(48, 19);
             this.nudThermometer.TabIndex = 19;
-            this.nudThermometer.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudThermometer.Value = new decimal(new int[] {
             1000,
             0,

@@ -62,7 +62,7 @@ namespace SOLVARIO.KJTool.UIComponent
             this.lblBottom.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblBottom.Location = new System.Drawing.Point(15, 0);
             this.lblBottom.Name = "lblBottom";
-            this.lblBottom.Size = new System.Drawing.Size(23, 11);
+            this.lblBottom.Size = new System.Drawing.Size(23, 15);
             this.lblBottom.TabIndex = 3;
             this.lblBottom.Text = "123";
             this.lblBottom.TextAlign = System.Drawing.ContentAlignment.TopRight;
@@ -72,7 +72,7 @@ namespace SOLVARIO.KJTool.UIComponent
             this.lblTop.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblTop.Location = new System.Drawing.Point(55, 0);
             this.lblTop.Name = "lblTop";
-            this.lblTop.Size = new System.Drawing.Size(23, 11);
+            this.lblTop.Size = new System.Drawing.Size(23, 15);
             this.lblTop.TabIndex = 4;
             this.lblTop.Text = "123";
             this.lblTop.TextAlign = System.Drawing.ContentAlignment.TopRight;
@@ -82,7 +82,7 @@ namespace SOLVARIO.KJTool.UIComponent
             this.lblBottomRest.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblBottomRest.Location = new System.Drawing.Point(3, 12);
             this.lblBottomRest.Name = "lblBottomRest";
-            this.lblBottomRest.Size = new System.Drawing.Size(35, 11);
+            this.lblBottomRest.Size = new System.Drawing.Size(35, 15);
             this.lblBottomRest.TabIndex = 5;
             this.lblBottomRest.Text = "@123";
             this.lblBottomRest.TextAlign = System.Drawing.ContentAlignment.TopRight;
@@ -92,7 +92,7 @@ namespace SOLVARIO.KJTool.UIComponent
             this.lblTopRest.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblTopRest.Location = new System.Drawing.Point(43, 12);
             this.lblTopRest.Name = "lblTopRest";
-            this.lblTopRest.Size = new System.Drawing.Size(35, 11);
+            this.lblTopRest.Size = new System.Drawing.Size(35, 15);
             this.lblTopRest.TabIndex = 6;
             this.lblTopRest.Text = "@123";
             this.lblTopRest.TextAlign = System.Drawing.ContentAlignment.TopRight;
@@ -100,7 +100,7 @@ namespace SOLVARIO.KJTool.UIComponent
             // AssistantCell
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.BackColor = System.Drawing.SystemColors.Control;
             this.Controls.Add(this.lblTopRest);
             this.Controls.Add(this.lblBottomRest);

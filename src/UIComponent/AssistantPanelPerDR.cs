@@ -155,6 +155,7 @@ namespace SOLVARIO.KJTool.UIComponent
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoSize = true;
             this.BackColor = System.Drawing.SystemColors.Control;
             this.Controls.Add(this.assistantCell1_3);
             this.Controls.Add(this.assistantCell0_3);

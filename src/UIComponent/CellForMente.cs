@@ -103,7 +103,7 @@ namespace SOLVARIO.KJTool.UIComponent
             // CellForMente
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.lblNameRight);
             this.Controls.Add(this.lblNameLeft);
             this.Controls.Add(this.panel1);

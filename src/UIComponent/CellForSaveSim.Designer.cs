@@ -104,7 +104,7 @@ namespace SOLVARIO.KJTool.UIComponent
             // CellForSaveSim
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.lblNameRight);
             this.Controls.Add(this.lblNameLeft);

@@ -615,7 +615,7 @@ namespace SOLVARIO.KJTool.UIComponent
             this.lblRestTop.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblRestTop.Location = new System.Drawing.Point(159, 18);
             this.lblRestTop.Name = "lblRestTop";
-            this.lblRestTop.Size = new System.Drawing.Size(40, 16);
+            this.lblRestTop.Size = new System.Drawing.Size(40, 19);
             this.lblRestTop.TabIndex = 10;
             this.lblRestTop.Text = "-100";
             this.lblRestTop.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -625,7 +625,7 @@ namespace SOLVARIO.KJTool.UIComponent
             this.lblRestCenter.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblRestCenter.Location = new System.Drawing.Point(159, 38);
             this.lblRestCenter.Name = "lblRestCenter";
-            this.lblRestCenter.Size = new System.Drawing.Size(40, 16);
+            this.lblRestCenter.Size = new System.Drawing.Size(40, 19);
             this.lblRestCenter.TabIndex = 11;
             this.lblRestCenter.Text = "-100";
             this.lblRestCenter.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -635,7 +635,7 @@ namespace SOLVARIO.KJTool.UIComponent
             this.lblRestBottom.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblRestBottom.Location = new System.Drawing.Point(159, 60);
             this.lblRestBottom.Name = "lblRestBottom";
-            this.lblRestBottom.Size = new System.Drawing.Size(40, 16);
+            this.lblRestBottom.Size = new System.Drawing.Size(40, 19);
             this.lblRestBottom.TabIndex = 12;
             this.lblRestBottom.Text = "-100";
             this.lblRestBottom.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -675,7 +675,7 @@ namespace SOLVARIO.KJTool.UIComponent
             // CellUI
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.lblInputText);
             this.Controls.Add(this.kajiMeter);
             this.Controls.Add(this.lblNow);

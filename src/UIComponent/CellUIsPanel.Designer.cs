@@ -276,6 +276,7 @@ namespace SOLVARIO.KJTool.UIComponent
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoSize = true;
             this.Controls.Add(this.labelH);
             this.Controls.Add(this.labelG);
             this.Controls.Add(this.cellUI1_3);

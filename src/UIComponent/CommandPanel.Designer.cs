@@ -247,7 +247,7 @@ namespace SOLVARIO.KJTool.UIComponent
             // CommandPanel
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.sbJyougeNerai);
             this.Controls.Add(this.sbHephaestus);
             this.Controls.Add(this.sbChoFourRenUchi);

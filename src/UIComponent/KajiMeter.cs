@@ -648,7 +648,7 @@ namespace SOLVARIO.KJTool.UIComponent
             // KajiMeter
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.pbCanvas);
             this.Controls.Add(this.pbSKillArea);
             this.Name = "KajiMeter";

@@ -148,7 +148,7 @@ namespace SOLVARIO.KJTool.UIComponent
             // MakeCount
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.lblGosaAverage);
             this.Controls.Add(this.lblHosi0MakeCount);
             this.Controls.Add(this.lblHosi1MakeCount);

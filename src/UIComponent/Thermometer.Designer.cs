@@ -86,9 +86,8 @@ namespace SOLVARIO.KJTool.UIComponent
             0});
             this.inputThermometer.Name = "inputThermometer";
             this.inputThermometer.ReadOnly = true;
-            this.inputThermometer.Size = new System.Drawing.Size(43, 19);
+            this.inputThermometer.Size = new System.Drawing.Size(50, 19);
             this.inputThermometer.TabIndex = 15;
-            this.inputThermometer.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.inputThermometer.Value = new decimal(new int[] {
             1000,
             0,
@@ -175,7 +174,7 @@ namespace SOLVARIO.KJTool.UIComponent
             // Thermometer
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.cbDamage2Bai);
             this.Controls.Add(this.dgvSkillDamag);
             this.Controls.Add(this.btnFU300);
