@@ -43,12 +43,13 @@ namespace SOLVARIO.KJTool
         {
             get
             {
-                // Loads on first access only when the static constructor found no file; ReadXml
-                // then throws if the file is still missing.
+                // Loads on first access only when the static constructor found no file; if the file
+                // is still missing, the list starts empty and SaveData creates the file.
                 if (ProductDS == null)
                 {
                     ProductDS = new DataSetKJTool();
-                    ProductDS.ReadXml(ProductDataFileName);
+                    if (File.Exists(ProductDataFileName))
+                        ProductDS.ReadXml(ProductDataFileName);
                 }
 
                 return ProductDS.Product;

@@ -109,6 +109,10 @@ namespace SOLVARIO.KJTool.Forms
                     dmgRate = 2.0m;
                 }
             }
+            else
+            {
+                this.cbDamage2Bai.Visible = false;
+            }
 
             // アシストパネルへダメージを設定
             decimal dcWork;

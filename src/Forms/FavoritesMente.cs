@@ -24,8 +24,10 @@ namespace SOLVARIO.KJTool.Forms
         private void FavoritesMente_Load(object sender, EventArgs e)
         {
             // Loads into the form's own working dataset, so edits in the grid do not touch the
-            // shared KJCommon.ProductDS until the register button is pressed.
-            this.dataSetKJTool.ReadXml(KJCommon.ProductDataFileName);
+            // shared KJCommon.ProductDS until the register button is pressed. With no product file
+            // yet, the list starts empty.
+            if (System.IO.File.Exists(KJCommon.ProductDataFileName))
+                this.dataSetKJTool.ReadXml(KJCommon.ProductDataFileName);
         }
         /// <summary>
         /// 登録ボタンクリック時イベント
@@ -37,9 +39,9 @@ namespace SOLVARIO.KJTool.Forms
             // 作業用データセットを保存
             this.dataSetKJTool.WriteXml(KJCommon.ProductDataFileName);
             // 現在のデータセットを更新
-            KJCommon.ProductDS.Clear();
-            // The shared dataset is cleared first so reading the saved file replaces its rows
-            // instead of adding them to the existing ones.
+            KJCommon.ProductList.Clear();
+            // The shared product list (created if no file existed at start) is cleared first so
+            // reading the saved file replaces its rows instead of adding them to the existing ones.
             KJCommon.ProductDS.ReadXml(KJCommon.ProductDataFileName);
             MessageBox.Show("お気入りを登録しました。");
         }

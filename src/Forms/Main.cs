@@ -458,14 +458,13 @@ namespace SOLVARIO.KJTool.Forms
 
                 //見物ターン適用
                 var damTgtCellTurnRate = EnvironmentParam.NowTurnMode.DamageRate();
-                // A bonus cell overrides the turn rate with a flat ×2. It also sets
-                // CriticalRateBonusNow, and that value is never cleared inside this loop. So every
-                // later hit in the same skill, including hits on other cells, gets the extra
-                // critical chance.
+                // A bonus cell overrides the turn rate with a flat ×2, and its hit alone takes the
+                // double-damage critical bonus in place of the turn's bonus.
+                var crtcalRateBonus = EnvironmentParam.CriticalRateBonusNow;
                 if (damTgtCell == TargetPrd.BonusCell)
                 {
                     damTgtCellTurnRate = 2.0m;
-                    EnvironmentParam.CriticalRateBonusNow = EnvironmentParam.CriticalRateOnDoubleDamage;
+                    crtcalRateBonus = EnvironmentParam.CriticalRateOnDoubleDamage;
                 }
                 damage *= damTgtCellTurnRate;
                 damage = (decimal)Math.Ceiling(damage);
@@ -487,13 +486,13 @@ namespace SOLVARIO.KJTool.Forms
                 // The skill's CriticalRate multiplies the craftsman rate plus the knack rate, not
                 // just the base rate.
                 crtcalRate += crtcalRate * skill.CriticalRate;
-                if (EnvironmentParam.CriticalRateBonusNow > 0)
+                if (crtcalRateBonus > 0)
                 {
-                    crtcalRate += EnvironmentParam.CriticalRateBonusNow * (Craftsman.CriticalRate + EnvironmentParam.KnackCriticalPercentOnBounus);
+                    crtcalRate += crtcalRateBonus * (Craftsman.CriticalRate + EnvironmentParam.KnackCriticalPercentOnBounus);
                 }
                 // The rate is scaled by 10 and compared with Next(1000), which returns 0–999. A
-                // rate of 5 becomes 50, so the test passes on 51 of the 1000 outcomes because the
-                // comparison uses ">=". A rate of 0 still passes when the draw is 0.
+                // rate of 5 becomes 50, so the test passes on 50 of the 1000 outcomes, and a rate
+                // of 0 never passes.
                 crtcalRate *= 10;
 
                 //HP：会心チェック
@@ -502,7 +501,7 @@ namespace SOLVARIO.KJTool.Forms
                 // drawn. Otherwise exactly one draw is consumed per hit, so the same seed replays
                 // the same run.
                 if (Craftsman.SpecailPowerStatus == Craftsman.HephaestusStatus.Now
-                    || crtcalRate >= KJCommon.rdm.Next(1000))
+                    || crtcalRate > KJCommon.rdm.Next(1000))
                 {
                     isCritical = true;
                     Logger.WriteLineLog(string.Format("セル={0}に会心の一撃!", damTgtCell.Name), Logger.LogLevel.High);

@@ -27,8 +27,9 @@ namespace SOLVARIO.KJTool.Forms
         private void MakeCountMente_Load(object sender, EventArgs e)
         {
             // Loads the product file into this form's own dataset, which the grid shows through
-            // productBindingSource.
-            this.dataSetKJTool.ReadXml(KJCommon.ProductDataFileName);
+            // productBindingSource. With no product file yet, the list starts empty.
+            if (System.IO.File.Exists(KJCommon.ProductDataFileName))
+                this.dataSetKJTool.ReadXml(KJCommon.ProductDataFileName);
         }
 
         /// <summary>

@@ -80,8 +80,8 @@ namespace SOLVARIO.KJTool.Forms
 
         private void btnRegister_Click(object sender, EventArgs e)
         {
-            // Only an empty concentration field is rejected; the KeyPress filter and MaxLength 3
-            // keep typed input within 0-999.
+            // An empty field, or pasted text that is no number, is rejected; the KeyPress filter
+            // and MaxLength 3 keep typed input within 0-999.
             if (!inputCheck()) return;
 
             Model.SimulateScene ss = new Model.SimulateScene(null);
@@ -141,6 +141,13 @@ namespace SOLVARIO.KJTool.Forms
             if (String.IsNullOrEmpty(tbRestConcentration.Text))
             {
                 MessageBox.Show("残り集中力が未入力です", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                tbRestConcentration.Focus();
+                return false;
+            }
+            int restConcentration;
+            if (!int.TryParse(tbRestConcentration.Text, out restConcentration))
+            {
+                MessageBox.Show("残り集中力は数字で入力してください", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 tbRestConcentration.Focus();
                 return false;
             }

@@ -376,7 +376,9 @@ namespace SOLVARIO.KJTool.Forms
 
             #endregion
 
-            if (_cmbProduct.Items.Count < 0 || _cmbProduct.SelectedIndex < 0)
+            // The saved-scene entry needs no product here; its scene brings one.
+            if (!SaveSimulateItem.Equals(cmbCraftmanKind.SelectedItem)
+                && (_cmbProduct.Items.Count < 0 || _cmbProduct.SelectedIndex < 0))
             {
                 MessageBox.Show("商品が選択されていません", "警告", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return;
@@ -445,7 +447,9 @@ namespace SOLVARIO.KJTool.Forms
                 }
                 else
                 {
+                    // The crafter type is unlocked again, so a fresh product can be chosen.
                     SimulateScene = null;
+                    cmbCraftmanKind.Enabled = true;
                 }
                 Show();
             }

@@ -552,6 +552,10 @@ namespace SOLVARIO.KJTool.Model
         {
             TurnMode ret = TurnMode.Normal;
 
+            // As in SetTurnMode, 0 is no turn and stays Normal.
+            if (thermometer == 0)
+                return ret;
+
             switch (bm)
             {
                 case Product.BaseMetalKind.BaiHan:
@@ -562,8 +566,6 @@ namespace SOLVARIO.KJTool.Model
                         ret = TurnMode.DamegeBai;
                     else if (thermometer % 200 == 0)
                         ret = TurnMode.DamegeHangen;
-                    // Unlike SetTurnMode, this method does not skip 0, so 0 gives DamegeBai here
-                    // because 0 % 400 == 0.
                     break;
 
                 case Product.BaseMetalKind.SyuchuChange:
@@ -714,7 +716,17 @@ namespace SOLVARIO.KJTool.Model
         public static void Save()
         {
             // This writes the dataset loaded by ReloadDataFile, which holds every option written
-            // back through the property setters.
+            // back through the property setters. With no file read at startup, a new one is begun
+            // from the values now in effect.
+            if (dsEnvironment == null)
+            {
+                dsEnvironment = new DataSetKJTool();
+                var hammer = _lastSelectedHammer ?? new KajiHammer();
+                dsEnvironment.Environment.Rows.Add(_criticalRateOnIncreaseConcentration, _criticalRateOnDoubleDamage,
+                    _enableAnimeEffect, _continueSelectSkill, _lastSelectedLevel, _autoCheckCriticalStatus,
+                    _onEnterThermometerDown, _knackCriticalPercentOnNerai, _knackCriticalPercentOnBounus,
+                    _knackCriticalPercentOnNormal, _nowPointClearOnDelete, (int)hammer.Type, hammer.Grade);
+            }
             dsEnvironment.WriteXml("SettingData.xml");
         }
 

@@ -691,8 +691,8 @@ namespace SOLVARIO.KJTool.Model
         /// Indexed by BaseMetalKind ordinal, so entry order must match that enum.
         /// </summary>
         private static string[] names = new string[]{"通常", //0
-                                                     "再生", //1
-                                                     "２倍半減",//2
+                                                     "２倍半減", //1
+                                                     "再生",//2
                                                      "集中変化", //3
                                                      "虹色"//4
                                                     };

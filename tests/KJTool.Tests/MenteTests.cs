@@ -86,7 +86,10 @@ namespace KJTool.Tests
         [Fact]
         public void SettingsAreSavedAndReadBack()
         {
+            // started with no settings file: registering creates it
             Ui.Fresh();
+            System.IO.File.Delete("SettingData.xml");
+            typeof(EnvironmentParam).GetField("dsEnvironment", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
             Ui.FromMenu("btnEnvironmentMente", Ui.On<EnvironmentMente>(f =>
             {
                 Assert.Equal(0.4m, Ui.Get<NumericUpDown>(f, "nudCriticalRateOnIncreaseConcentration").Value);

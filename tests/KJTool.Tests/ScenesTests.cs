@@ -1,6 +1,7 @@
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using SOLVARIO.KJTool;
 using SOLVARIO.KJTool.DataDefine;
 using SOLVARIO.KJTool.Forms;
 using SOLVARIO.KJTool.Model;
@@ -46,6 +47,10 @@ namespace KJTool.Tests
                 {
                     Assert.Equal(700, Ui.Get<NumericUpDown>(f, "nudThermometer").Value);
                     Assert.Equal(12, Ui.Get<CellForSaveSim>(f, "cfs0_0").NowPoint);
+                    // pasted text that is no number is refused, and the dialog stays open
+                    Ui.Get<TextBox>(f, "tbRestConcentration").Text = "8O";
+                    Ui.Click(f, "btnRegister");
+                    Assert.True(f.Visible);
                     Ui.Get<TextBox>(f, "tbRestConcentration").Text = "80";
                     Ui.Get<RadioButton>(f, "rbHSSReady").Checked = true;
                     Ui.Get<TextBox>(f, "tbMemo").Text = "a";
@@ -57,10 +62,21 @@ namespace KJTool.Tests
                     AssertResumed(m);
                     Ui.Close(m);
                 }),
-                Ui.On<SelectProductCondition>(f => f.Close()));
-            Assert.Equal(new[] { "保存しました", "保存した場面でシミュレートモードに切り替えますか？" }, Ui.Messages);
+                Ui.On<SelectProductCondition>(f =>
+                {
+                    // once the resumed run is over, fresh products can be chosen again
+                    var kind = Ui.Get<ComboBox>(f, "cmbCraftmanKind");
+                    Assert.True(kind.Enabled);
+                    kind.SelectedIndex = 0;
+                    Assert.True(Ui.Get<ComboBox>(f, "cmbProduct").Visible);
+                    f.Close();
+                }));
+            Assert.Equal(new[] { "残り集中力は数字で入力してください", "保存しました", "保存した場面でシミュレートモードに切り替えますか？" }, Ui.Messages);
 
+            // a saved scene can be chosen with no favourite products
             Craftsman.SpecailPowerStatus = Craftsman.HephaestusStatus.Still;
+            KJCommon.ProductList[0].IsFavorites = false;
+            KJCommon.SaveData();
             Ui.FromMenu("btnStartSim",
                 Ui.On<SelectProductCondition>(f =>
                 {
