@@ -54,7 +54,7 @@ namespace SOLVARIO.KJTool.UIComponent
                     //このユーザーコンポーネントが破棄したタイミングで、イベントハンドラをはずすようにする。
                     EventHandler hogeL = delegate(object sender, EventArgs e)
                     {
-                        _cell.NowPointCanged -= new EventHandler(Cell_NowPointCanged);
+                        value.NowPointCanged -= new EventHandler(Cell_NowPointCanged);
                     };
                     this.Disposed += hogeL;
 

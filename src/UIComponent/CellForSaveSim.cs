@@ -12,10 +12,10 @@ namespace SOLVARIO.KJTool.UIComponent
         /// </summary>
         public int NowPoint
         {
-            // Blank or whitespace-only text reads as 0. Typing is limited to digits and backspace,
-            // at most three characters, so typed values run from 0 to 999. For example, "042"
-            // reads as 42.
-            get { return string.IsNullOrEmpty(this.tbNowPoint.Text.Trim()) ? 0 : int.Parse(this.tbNowPoint.Text); }
+            // Blank, whitespace-only or pasted text that is no number reads as 0. Typing is limited
+            // to digits and backspace, at most three characters, so typed values run from 0 to
+            // 999. For example, "042" reads as 42.
+            get { int point; return int.TryParse(this.tbNowPoint.Text, out point) ? point : 0; }
             // MaxLength limits only typing, so a value set here is written in full, including a
             // negative one.
             set { this.tbNowPoint.Text = value.ToString(); }

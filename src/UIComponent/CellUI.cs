@@ -362,12 +362,16 @@ namespace SOLVARIO.KJTool.UIComponent
                                             this.Size.Height /2 - notify.Size.Height / 2);
 
                 var tm = new System.Timers.Timer();
+                // Frames run on the UI thread that owns the picture box, one at a time.
+                tm.SynchronizingObject = this;
                 // A Recover notice waits one second before its first frame, and every later frame
                 // comes after 20 ms.
                 tm.Interval = (notify.Kind == NotifyTips.NotifyKind.Recover) ? 1000 : 20;
                 tm.Elapsed += (a, b)
                     =>
                     {
+                        // A tick already queued when the last frame cleaned up does nothing.
+                        if (!tm.Enabled) return;
                         tm.Interval = 20;
 
                         if (notify.LifeSpan <= 0)
@@ -497,6 +501,11 @@ namespace SOLVARIO.KJTool.UIComponent
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            // The queue timer stops with the control, so it no longer snapshots it.
+            if (disposing && timer != null)
+            {
+                timer.Dispose();
             }
             base.Dispose(disposing);
         }

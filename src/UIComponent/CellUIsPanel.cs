@@ -82,7 +82,8 @@ namespace SOLVARIO.KJTool.UIComponent
                         {
                             disposeFunc = (hogeSen, hogeE) =>
                             {
-                                cell.CriticalStatusChanged -= new EventHandler(cell_CriticalStatusChanged);
+                                foreach (var c in value.aryCells)
+                                    c.CriticalStatusChanged -= new EventHandler(cell_CriticalStatusChanged);
                             };
                         }
 

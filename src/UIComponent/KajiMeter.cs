@@ -72,9 +72,13 @@ namespace SOLVARIO.KJTool.UIComponent
                 if (_successAreaBottom == value) return;
                 _successAreaBottom = value;
                 // Shows a copy of the cached base image; the band in it is the one drawn when the
-                // cache was built.
+                // cache was built. The copy it replaces is disposed.
                 if (_successAreaBottom > 0 && _successAreaTop > 0)
+                {
+                    var oldImage = pbCanvas.Image;
                     pbCanvas.Image = new Bitmap(BaseImage);
+                    if (oldImage != null) oldImage.Dispose();
+                }
             }
         }
         private decimal _successAreaTop;
@@ -89,7 +93,11 @@ namespace SOLVARIO.KJTool.UIComponent
                 if (_successAreaTop == value) return;
                 _successAreaTop = value;
                 if (_successAreaBottom > 0 && _successAreaTop > 0)
+                {
+                    var oldImage = pbCanvas.Image;
                     pbCanvas.Image = new Bitmap(BaseImage);
+                    if (oldImage != null) oldImage.Dispose();
+                }
             }
         }
 
@@ -122,6 +130,7 @@ namespace SOLVARIO.KJTool.UIComponent
                     var btmp = new Bitmap(BaseImage);
                     var g = Graphics.FromImage(btmp);
                     DrawProgressMeter(g, value);
+                    g.Dispose();
 
                     if (pbCanvas.Image != null)
                     {
@@ -483,7 +492,7 @@ namespace SOLVARIO.KJTool.UIComponent
                 if (IsLtoR)
                     pny.X = (int)(Math.Floor(min * this.pbCanvas.Size.Width / tp)) + 1;
                 else
-                    pny.X = this.pbCanvas.Size.Width - (int)Math.Ceiling(max * this.pbCanvas.Size.Width / tp) + 1;
+                    pny.X = this.pbCanvas.Size.Width - (int)Math.Ceiling(max * this.pbCanvas.Size.Width / tp) - 1;
 
                 g.FillRectangle(sda.Bursh, pny.X, pny.Y, sz.Width, sz.Height);
             }
@@ -518,14 +527,17 @@ namespace SOLVARIO.KJTool.UIComponent
                 // bar short.
                 nowPtList[nowPtList.Count - 1] = dev.newPoint;
 
-                // System.Timers.Timer fires on a pool thread, so every UI change below goes
-                // through Invoke. 16 frames at 14 ms take about a quarter of a second.
+                // The frames run on the UI thread, which also queues the changes and rebuilds
+                // the base image. 16 frames at 14 ms take about a quarter of a second.
                 var aniTm = new System.Timers.Timer();
+                aniTm.SynchronizingObject = this;
                 aniTm.Interval = 14;
 
                 int counter = 0;
                 aniTm.Elapsed += (a, b) =>
                 {
+                    // A tick already queued when the last frame cleaned up does nothing.
+                    if (aniTm == null) return;
                     // A change that arrives mid-animation restarts the frames from the pending
                     // frame value, so the bar never jumps back to the old start.
                     if (this.NowPointChangeQueue.Count > 0)
@@ -560,8 +572,7 @@ namespace SOLVARIO.KJTool.UIComponent
                     var lockOb = false;
                     try
                     {
-                        // Elapsed can fire again before a frame finishes; the lock keeps two
-                        // frames from drawing at once.
+                        // The lock keeps two frames from drawing at once.
                         System.Threading.Monitor.Enter(this.pbCanvas, ref lockOb);
 
                         var bmp = new Bitmap(this.BaseImage);

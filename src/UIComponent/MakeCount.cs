@@ -28,9 +28,10 @@ namespace SOLVARIO.KJTool.UIComponent
             }
             set
             {
+                // The earlier product is unsubscribed. Assigning null keeps the old labels.
+                if (null != _prd)
+                    _prd.TotalMakeCountChanged -= new EventHandler(_prd_TotalMakeCountChanged);
                 _prd = value;
-                // Assigning null keeps the old labels and leaves the earlier product subscribed.
-                // Assigning a new product adds a handler without removing the previous one.
                 if (null != value)
                 {
                     _prd.TotalMakeCountChanged += new EventHandler(_prd_TotalMakeCountChanged);
@@ -38,7 +39,7 @@ namespace SOLVARIO.KJTool.UIComponent
                     //このユーザーコンポーネントが破棄したタイミングで、イベントハンドラをはずすようにする。
                     EventHandler hogeL = delegate(object hogeSen, EventArgs hogeE)
                     {
-                        _prd.TotalMakeCountChanged -= new EventHandler(_prd_TotalMakeCountChanged);
+                        value.TotalMakeCountChanged -= new EventHandler(_prd_TotalMakeCountChanged);
 
                     };
                     this.Disposed += hogeL;
