@@ -459,10 +459,8 @@ namespace SOLVARIO.KJTool.Model
         /// </summary>
         public void Rest()
         {
-            Cell c;
-            foreach (Cell c_loopVariable in this.aryCells)
+            foreach (Cell c in this.aryCells)
             {
-                c = c_loopVariable;
                 if(c.Enabled)
                 { 
                     c.NowPoint = 0;
@@ -506,10 +504,8 @@ namespace SOLVARIO.KJTool.Model
 
         public void SetBasePointReal()
         {
-            Cell c;
-            foreach (Cell c_loopVariable in this.aryCells)
+            foreach (Cell c in this.aryCells)
             {
-                c = c_loopVariable;
                 if (c.Enabled)
                 {
                     c.SetBasePointReal();
@@ -520,10 +516,8 @@ namespace SOLVARIO.KJTool.Model
         public int GetTotalGosa()
         {
             int ret = 0;
-            Cell c;
-            foreach (Cell c_loopVariable in this.aryCells)
+            foreach (Cell c in this.aryCells)
             {
-                c = c_loopVariable;
                 // Sums error over all eight cells, including disabled ones.
                 ret += c.Gosa;
             }
@@ -539,10 +533,8 @@ namespace SOLVARIO.KJTool.Model
         public Cell GetRecoverCell()
         {
             Cell ret = null;
-            Cell c;
-            foreach (Cell c_loopVariable in this.aryCells)
+            foreach (Cell c in this.aryCells)
             {
-                c = c_loopVariable;
                 if (c.Enabled)
                 {
                     if (c.NowPoint < c.BasePointBottom || c.NowPoint > c.BasePointTop)
@@ -567,10 +559,8 @@ namespace SOLVARIO.KJTool.Model
         public Cell SetBonusCell()
         {
             List<Cell> lst = new List<Cell>();
-            Cell c;
-            foreach (Cell c_loopVariable in this.aryCells)
+            foreach (Cell c in this.aryCells)
             {
-                c = c_loopVariable;
                 if (c.Enabled)
                 {
                     if (c.NowPoint < c.BasePointBottom)

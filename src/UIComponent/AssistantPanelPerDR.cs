@@ -186,17 +186,15 @@ namespace SOLVARIO.KJTool.UIComponent
                 {
                     _product = value;
 
-                    var l_oCell = default(Model.Cell);
                     // Throws NullReferenceException when set to null, since the null value is
                     // stored and then enumerated. Cells not listed by the product keep their
                     // previous Cell and visibility.
-                    foreach (var l_o in _product.aryCells)
+                    foreach (var cell in _product.aryCells)
                     {
-                        l_oCell = l_o;
                         // ColIndex must be 0 or 1 and RowIndex 0 to 3, or indexing the 2-by-4 grid
                         // throws IndexOutOfRangeException.
-                        aryAssCell[l_oCell.ColIndex, l_oCell.RowIndex].Cell = l_oCell;
-                        aryAssCell[l_oCell.ColIndex, l_oCell.RowIndex].Visible = l_oCell.Enabled;
+                        aryAssCell[cell.ColIndex, cell.RowIndex].Cell = cell;
+                        aryAssCell[cell.ColIndex, cell.RowIndex].Visible = cell.Enabled;
                     }
                 }
             }
@@ -231,11 +229,9 @@ namespace SOLVARIO.KJTool.UIComponent
                 if (_normalMaxDamage != value)
                 {
                     _normalMaxDamage = value;
-                    var l_op = default(AssistantCell);
-                    foreach (var l_o in aryAssCell)
+                    foreach (var assistantCell in aryAssCell)
                     {
-                        l_op = l_o;
-                        l_op.NormalMaxDamage = _normalMaxDamage;
+                        assistantCell.NormalMaxDamage = _normalMaxDamage;
                     }
                 }
             }
@@ -251,11 +247,9 @@ namespace SOLVARIO.KJTool.UIComponent
                 if (_criticalMinDamage != value)
                 {
                     _criticalMinDamage = value;
-                    var l_op = default(AssistantCell);
-                    foreach (var l_o in aryAssCell)
+                    foreach (var assistantCell in aryAssCell)
                     {
-                        l_op = l_o;
-                        l_op.CriticalMinDamage = _criticalMinDamage;
+                        assistantCell.CriticalMinDamage = _criticalMinDamage;
                     }
                 }
             }
@@ -283,19 +277,17 @@ namespace SOLVARIO.KJTool.UIComponent
         /// </summary>
         new public void Refresh()
         {
-            foreach (var l_o in aryAssCell)
+            foreach (var assistantCell in aryAssCell)
             {
-                l_o.Refresh();
+                assistantCell.Refresh();
             }
         }
 
         private void AssistantPanelPerDR_BackColorChanged(object sender, EventArgs e)
         {
-            var l_og = default(AssistantCell);
-            foreach (var l_o in aryAssCell)
+            foreach (var assistantCell in aryAssCell)
             {
-                l_og = l_o;
-                l_og.BackColor = this.BackColor;
+                assistantCell.BackColor = this.BackColor;
             }
         }
     }

@@ -58,10 +58,9 @@ namespace SOLVARIO.KJTool.UIComponent
             // to Controls before this loop.
             foreach (var c in this.Controls)
             {
-                var b = c as SkillButton;
-                if (b != null)
+                var skillButton = c as SkillButton;
+                if (skillButton != null)
                 {
-                    var skillButton = b;
                     skillButton.Action += (sender, e) =>
                     {
                         if (DoneSkill != null)
