@@ -86,7 +86,7 @@ namespace SOLVARIO.KJTool.Forms
             if ((intTherm % 50) != 0)
             {
                 intTherm = intTherm - (intTherm % 50);
-                this.nudThermometer.Value = (decimal)intTherm;
+                this.nudThermometer.Value = intTherm;
             }
             // At zero the panels are not updated and keep their previous values.
             if (intTherm <= 0)
@@ -119,14 +119,14 @@ namespace SOLVARIO.KJTool.Forms
             foreach (var aPanel in this.lstAPDR)
             {
                 // 理想厚さの下限値
-                dcWork = (decimal)(int)KJCommon.CalcDamage((decimal)intTherm, aPanel.DamageRate, 12m);
+                dcWork = (int)KJCommon.CalcDamage(intTherm, aPanel.DamageRate, 12m);
                 // CalcDamage's result is truncated to int before scaling, then rounded up, e.g.
                 // 41.7 becomes 41, and 41 × 1.5 = 61.5 becomes 62.
                 dcWork = Math.Ceiling(dcWork * dmgRate);
                 // The critical minimum is double the scaled damage at thickness 12.
                 aPanel.CriticalMinDamage = (int)dcWork * 2;
                 // 理想厚さの上限値
-                dcWork = (decimal)(int)KJCommon.CalcDamage((decimal)intTherm, aPanel.DamageRate, 18m);
+                dcWork = (int)KJCommon.CalcDamage(intTherm, aPanel.DamageRate, 18m);
                 // Same truncate-then-ceiling steps at thickness 18, with no doubling for the
                 // normal maximum.
                 dcWork = Math.Ceiling(dcWork * dmgRate);
@@ -154,7 +154,7 @@ namespace SOLVARIO.KJTool.Forms
         {
             // ValueChanged fires only if the stored temperature differs from the current value.
             // Otherwise the panels keep their designer values of 0.
-            this.nudThermometer.Value = (decimal)EnvironmentParam.Thermometer;
+            this.nudThermometer.Value = EnvironmentParam.Thermometer;
             // 再描画
             foreach (var aPanel in this.lstAPDR)
             {

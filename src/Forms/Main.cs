@@ -467,7 +467,7 @@ namespace SOLVARIO.KJTool.Forms
                     crtcalRateBonus = EnvironmentParam.CriticalRateOnDoubleDamage;
                 }
                 damage *= damTgtCellTurnRate;
-                damage = (decimal)Math.Ceiling(damage);
+                damage = Math.Ceiling(damage);
 
                 //会心補正計算
                 decimal crtcalRate = Craftsman.CriticalRate;
@@ -543,9 +543,9 @@ namespace SOLVARIO.KJTool.Forms
                         // The smallest entry in the damage table for this skill is scaled by the
                         // same rate and rounded up the same way as the real damage. This lets the
                         // two values be compared on equal terms.
-                        decimal damageMini = (decimal)KJCommon.DamageTable[skill.SkillDamage][KJCommon.StdDamageList[0]];
+                        decimal damageMini = KJCommon.DamageTable[skill.SkillDamage][KJCommon.StdDamageList[0]];
                         damageMini *= damTgtCellTurnRate;
-                        damageMini = (decimal)Math.Ceiling(damageMini);
+                        damageMini = Math.Ceiling(damageMini);
 
                         //最後に叩いたのが半鍛かどうを見る
                         //元の鍛え力が倍化ならば、半鍛はないので、あり得ない値

@@ -70,7 +70,7 @@ namespace SOLVARIO.KJTool.Forms
             {
                 // The product starts with no row. Its argRow is added to ProductList only further
                 // down, once every field is filled.
-                rg = new Product((DataSetKJTool.ProductRow)null);
+                rg = new Product(null);
                 rg.IsFavorites = true;
                 isNew = true;
             }

@@ -416,9 +416,7 @@ namespace SOLVARIO.KJTool.Model
             get { return _selectedSkil; }
             set
             {
-                // The object casts force a reference comparison, so an overloaded == on Skill
-                // cannot suppress or fake the change event.
-                if ((object)_selectedSkil != (object)value)
+                if (_selectedSkil != value)
                 {
                     _selectedSkil = value;
 

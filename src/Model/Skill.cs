@@ -96,12 +96,9 @@ namespace SOLVARIO.KJTool.Model
         /// </summary>
         public int UserConcentration()
         {
-            // Base cost before the environment's increase rate is applied.
-            int cost = ConcentrationCost;
             // Rounds up so a fractional cost always charges the next whole point: cost 10 at rate
             // 1.15 gives 11.5, which becomes 12. A rate of 1 returns the cost unchanged.
-            cost = (int)Math.Ceiling((decimal)cost * EnvironmentParam.ConcentrationIncreaseRate);
-            return cost;
+            return (int)Math.Ceiling(ConcentrationCost * EnvironmentParam.ConcentrationIncreaseRate);
         }
     }
 }

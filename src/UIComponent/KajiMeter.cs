@@ -500,7 +500,7 @@ namespace SOLVARIO.KJTool.UIComponent
             if (pbSKillArea.Image != null)
                 pbSKillArea.Image.Dispose();
 
-            pbSKillArea.Image = (Image)btmp;
+            pbSKillArea.Image = btmp;
         }
 
         /// <summary>
