@@ -75,7 +75,7 @@ namespace SOLVARIO.KJTool
             SkillCatalouge.Add(Skill.SKillKind.Normal, new Skill()
             {
                 Name = "叩く"
-                , CriticalRate = new decimal(0, 0, 0, false, 1)
+                , CriticalRate = 0.0m
                 , SkillDamage = SkillDamage.Skill1_0
                 , ResultThermometerChange = -50
                 , ConcentrationCost = 5
@@ -90,7 +90,7 @@ namespace SOLVARIO.KJTool
             SkillCatalouge.Add(Skill.SKillKind.JyougeUchi, new Skill()
             {
                 Name = "上下打"
-                , CriticalRate = new decimal(0, 0, 0, false, 1)
+                , CriticalRate = 0.0m
                 , SkillDamage = SkillDamage.Skill1_2
                 , ResultThermometerChange = -50
                 , ConcentrationCost = 8
@@ -106,7 +106,7 @@ namespace SOLVARIO.KJTool
             SkillCatalouge.Add(Skill.SKillKind.NanameUchi, new Skill()
             {
                 Name = "ななめ打"
-                , CriticalRate = new decimal(0, 0, 0, false, 1)
+                , CriticalRate = 0.0m
                 , SkillDamage = SkillDamage.Skill1_2
                 , ResultThermometerChange = -50
                 , ConcentrationCost = 7
@@ -122,7 +122,7 @@ namespace SOLVARIO.KJTool
             SkillCatalouge.Add(Skill.SKillKind.FourRenUchi, new Skill()//"4rendaki"
             {
                 Name = "四連打"
-                , CriticalRate = new decimal(0, 0, 0, false, 1)
+                , CriticalRate = 0.0m
                 , SkillDamage = SkillDamage.Skill1_2
                 , ResultThermometerChange = -50
                 , ConcentrationCost = 12
@@ -140,7 +140,7 @@ namespace SOLVARIO.KJTool
             SkillCatalouge.Add(Skill.SKillKind.ChoFourRenUchi, new Skill()//"4rendaki"
             {
                 Name = "超四連"
-                , CriticalRate = new decimal(0, 0, 0, false, 1)
+                , CriticalRate = 0.0m
                 , SkillDamage = SkillDamage.Skill2_0
                 , ResultThermometerChange = -50
                 , ConcentrationCost = 18
@@ -159,7 +159,7 @@ namespace SOLVARIO.KJTool
             SkillCatalouge.Add(Skill.SKillKind.NeraiUchi, new Skill()//"Tataku"
             {
                 Name = "狙い打"
-                , CriticalRate = new decimal(60, 0, 0, false, 1)
+                , CriticalRate = 6.0m
                 , SkillDamage = SkillDamage.Skill1_0
                 , ResultThermometerChange = -50
                 , ConcentrationCost = 16
@@ -174,7 +174,7 @@ namespace SOLVARIO.KJTool
             SkillCatalouge.Add(Skill.SKillKind.TekagenUchi, new Skill()//"Tataku"
             {
                 Name = "手加減打"
-                , CriticalRate = new decimal(0, 0, 0, false, 1)
+                , CriticalRate = 0.0m
                 , SkillDamage = SkillDamage.Skill0_5
                 , ResultThermometerChange = -50
                 , ConcentrationCost = 10
@@ -190,7 +190,7 @@ namespace SOLVARIO.KJTool
             SkillCatalouge.Add(Skill.SKillKind.NibaiUchi, new Skill()//"Tataku"
             {
                 Name = "2倍打"
-                , CriticalRate = new decimal(0, 0, 0, false, 1)
+                , CriticalRate = 0.0m
                 , SkillDamage = SkillDamage.Skill2_0
                 , ResultThermometerChange = -50
                 , ConcentrationCost = 8
@@ -206,7 +206,7 @@ namespace SOLVARIO.KJTool
             SkillCatalouge.Add(Skill.SKillKind.SanbaiUchi, new Skill()//"Tataku"
             {
                 Name = "3倍打"
-                , CriticalRate = new decimal(0, 0, 0, false, 1)
+                , CriticalRate = 0.0m
                 , SkillDamage = SkillDamage.Skill3_0
                 , ResultThermometerChange = -50
                 , ConcentrationCost = 11
@@ -223,7 +223,7 @@ namespace SOLVARIO.KJTool
             SkillCatalouge.Add(Skill.SKillKind.MidareUchi, new Skill()//"4rendaki"
             {
                 Name = "乱れ打"
-                , CriticalRate = new decimal(0, 0, 0, false, 1)
+                , CriticalRate = 0.0m
                 , SkillDamage = SkillDamage.Skill0_8
                 , ResultThermometerChange = -50
                 , ConcentrationCost = 7
@@ -237,7 +237,7 @@ namespace SOLVARIO.KJTool
             SkillCatalouge.Add(Skill.SKillKind.NepuuOroshi, new Skill()
             {
                 Name = "熱風下し"
-                ,CriticalRate = new decimal(0, 0, 0, false, 1)
+                ,CriticalRate = 0.0m
                 ,SkillDamage = SkillDamage.Skill2_5
                 ,ResultThermometerChange = -150
                 ,ConcentrationCost = 6
@@ -276,7 +276,7 @@ namespace SOLVARIO.KJTool
             SkillCatalouge.Add(Skill.SKillKind.JyougeNerai, new Skill()
             {
                 Name = "上下狙い"
-                ,CriticalRate = new decimal(60, 0, 0, false, 1)
+                ,CriticalRate = 6.0m
                 ,SkillDamage = SkillDamage.Skill1_2
                 ,ResultThermometerChange = -50
                 ,ConcentrationCost = 25
@@ -295,7 +295,7 @@ namespace SOLVARIO.KJTool
             SkillCatalouge.Add(Skill.SKillKind.Hephaestus, new Skill()
             {
                 Name = "ヘパイトス"
-                ,CriticalRate = new decimal(0, 0, 0, false, 1)
+                ,CriticalRate = 0.0m
                 ,ResultThermometerChange = -50
                 ,ConcentrationCost = 0
                 ,IsDamegeSkill = false
