@@ -16,7 +16,7 @@ namespace SOLVARIO.KJTool.Forms
         /// <summary>
         /// 各セルのボタン配置
         /// </summary>
-        private CellForMente[,] aryCFM = new CellForMente[2, 4];
+        private CellForMente[,] aryCFM = new CellForMente[KJCommon.MAX_CELL_COL, KJCommon.MAX_CELL_ROW];
 
         /// <summary>
         /// 商品編集フォームクラスのコンストラクタです。
@@ -77,9 +77,9 @@ namespace SOLVARIO.KJTool.Forms
             // 商品名
             rg.Name = this.tbItemName.Text;
             // 各セルの基準値
-            for (int y = 0; y < 4; y++)
+            for (int y = 0; y < KJCommon.MAX_CELL_ROW; y++)
             {
-                for (int x = 0; x < 2; x++)
+                for (int x = 0; x < KJCommon.MAX_CELL_COL; x++)
                 {
                     // An empty box is stored as 0. InputCheck has already made sure each cell is
                     // either fully empty or has bottom < top, so a 0/0 pair means "no reference

@@ -19,14 +19,14 @@ namespace SOLVARIO.KJTool.Forms
                 {
                     lblProductName.Text = _targetProduct.Name;
 
-                    for (int y = 0; y < 2; y++)
+                    for (int c = 0; c < KJCommon.MAX_CELL_COL; c++)
                     {
-                        for (int x = 0; x < 4; x++)
+                        for (int r = 0; r < KJCommon.MAX_CELL_ROW; r++)
                         {
-                            // Both the model and the dialog index cells as [row, column] in a 2 x
+                            // Both the model and the dialog index cells as [column, row] in a 2 x
                             // 4 grid.
-                            Model.Cell cell = _targetProduct.aryCells[y, x];
-                            UIComponent.CellForSaveSim cfs = aryCFS[y, x];
+                            Model.Cell cell = _targetProduct.aryCells[c, r];
+                            UIComponent.CellForSaveSim cfs = aryCFS[c, r];
                             cfs.NowPoint = cell.NowPoint;
                             cfs.CriticalStatus = cell.CriticalStatus;
                         }
@@ -40,14 +40,14 @@ namespace SOLVARIO.KJTool.Forms
         /// <summary>
         /// 一応配列にして持っておく。
         /// </summary>
-        UIComponent.CellForSaveSim[,] aryCFS = new UIComponent.CellForSaveSim[2, 4];
+        UIComponent.CellForSaveSim[,] aryCFS = new UIComponent.CellForSaveSim[KJCommon.MAX_CELL_COL, KJCommon.MAX_CELL_ROW];
 
 
         public SaveSimulateScene()
         {
             InitializeComponent();
 
-            // Each control cfsR_C goes to aryCFS[R, C], so the loading and saving loops reach the
+            // Each control cfsC_R goes to aryCFS[C, R], so the loading and saving loops reach the
             // matching cell.
             aryCFS[0, 0] = cfs0_0;
             aryCFS[1, 0] = cfs1_0;
@@ -95,9 +95,9 @@ namespace SOLVARIO.KJTool.Forms
             else if (rbHSNow.Checked) ss.HephaestusStatus           = Model.Craftsman.HephaestusStatus.Now;
             else ss.HephaestusStatus                                = Model.Craftsman.HephaestusStatus.Done;
             
-            for (int i = 0; i < 2; i++)
+            for (int i = 0; i < KJCommon.MAX_CELL_COL; i++)
             {
-                for (int j = 0; j < 4; j++)
+                for (int j = 0; j < KJCommon.MAX_CELL_ROW; j++)
                 {
                     UIComponent.CellForSaveSim cfs = aryCFS[i, j];
                     ss.CellsPointAry[i, j] = cfs.NowPoint;

@@ -400,10 +400,10 @@ namespace SOLVARIO.KJTool.Model
         /// </summary>
         private Product()
         {
-            this.aryCells = new Cell[2, 4];
-            for (int r = 0; r < 4; r++)
+            this.aryCells = new Cell[KJCommon.MAX_CELL_COL, KJCommon.MAX_CELL_ROW];
+            for (int r = 0; r < KJCommon.MAX_CELL_ROW; r++)
             {
-                for (int c = 0; c < 2; c++)
+                for (int c = 0; c < KJCommon.MAX_CELL_COL; c++)
                 {
                     this.aryCells[c, r] = new Cell();
                     this.aryCells[c, r].RowIndex = r;
@@ -478,9 +478,9 @@ namespace SOLVARIO.KJTool.Model
             // Real base points are redrawn first so that the critical cases below can overwrite
             // them with values consistent with the saved state.
             this.SetBasePointReal();
-            for (int r = 0; r < 4; r++)
+            for (int r = 0; r < KJCommon.MAX_CELL_ROW; r++)
             {
-                for (int c = 0; c < 2; c++)
+                for (int c = 0; c < KJCommon.MAX_CELL_COL; c++)
                 {
                     Cell cell = this.aryCells[c, r];
 
@@ -599,9 +599,9 @@ namespace SOLVARIO.KJTool.Model
             }
             StringBuilder cell = new StringBuilder();
             
-            for (int r = 0; r < 4; r++)
+            for (int r = 0; r < KJCommon.MAX_CELL_ROW; r++)
             {
-                for (int c = 0; c < 2; c++)
+                for (int c = 0; c < KJCommon.MAX_CELL_COL; c++)
                 {
                     if (c != 0 || r != 0)
                     {

@@ -80,8 +80,8 @@ namespace SOLVARIO.KJTool.Model
         }
         
         // [0..1, 0..3] = [A..B, 1..4]
-        public Int32[,] CellsPointAry = new Int32[2, 4];
-        public CriticalStatus[,] CriticalStatusAry = new CriticalStatus[2, 4];
+        public Int32[,] CellsPointAry = new Int32[KJCommon.MAX_CELL_COL, KJCommon.MAX_CELL_ROW];
+        public CriticalStatus[,] CriticalStatusAry = new CriticalStatus[KJCommon.MAX_CELL_COL, KJCommon.MAX_CELL_ROW];
 
         /// <summary>
         /// A null row starts a new scene with a detached row stamped with the current time; it
@@ -108,13 +108,13 @@ namespace SOLVARIO.KJTool.Model
                 // Stored order is flattened with the cell index changing fastest: item i goes to
                 // [i % 2, i / 2], e.g. i = 3 goes to [1, 1].
                 string[] cells = row.CellsPoint.Split(',');
-                string[] conings = row.CriticalStatus.Split(',');
+                string[] criticalStatuses = row.CriticalStatus.Split(',');
                 for(var i = 0 ; i < cells.Length ; i++)
                 {
                     int pos = i / 2;
                     int cellOfst = i % 2;
                     CellsPointAry[cellOfst, pos] = int.Parse(cells[i]);
-                    CriticalStatusAry[cellOfst, pos] = (CriticalStatus)int.Parse(conings[i]);
+                    CriticalStatusAry[cellOfst, pos] = (CriticalStatus)int.Parse(criticalStatuses[i]);
                 }
             }
         }
@@ -122,25 +122,25 @@ namespace SOLVARIO.KJTool.Model
         public void Save()
         {
             var cells = new StringBuilder();
-            var conings = new StringBuilder();
+            var criticalStatuses = new StringBuilder();
 
-            // The write order matches the read order in the constructor: all of column 0 first,
-            // then column 1, and so on.
-            for (var i = 0; i < 4; i++)
+            // The write order matches the read order in the constructor: row by row, the column
+            // changing fastest.
+            for (var i = 0; i < KJCommon.MAX_CELL_ROW; i++)
             {
-                for (int j = 0; j < 2; j++)
+                for (int j = 0; j < KJCommon.MAX_CELL_COL; j++)
                 {
                     if (j != 0 || i != 0)
                     {
                         cells.Append(",");
-                        conings.Append(",");
+                        criticalStatuses.Append(",");
                     }
                     cells.Append(CellsPointAry[j, i]);
-                    conings.Append((int)CriticalStatusAry[j, i]);
+                    criticalStatuses.Append((int)CriticalStatusAry[j, i]);
                 }
             }
             this.argRow.CellsPoint = cells.ToString();
-            this.argRow.CriticalStatus = conings.ToString();
+            this.argRow.CriticalStatus = criticalStatuses.ToString();
 
             // A new row is added only on its first save; later saves update it in place and
             // rewrite the whole file.

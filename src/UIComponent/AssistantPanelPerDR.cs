@@ -18,7 +18,7 @@ namespace SOLVARIO.KJTool.UIComponent
         private AssistantCell assistantCell0_2;
         private AssistantCell assistantCell1_3;
         private AssistantCell assistantCell0_3;
-        public AssistantCell[,] aryAssCell = new AssistantCell[2, 4];
+        public AssistantCell[,] aryAssCell = new AssistantCell[KJCommon.MAX_CELL_COL, KJCommon.MAX_CELL_ROW];
         private Product _product;
         private SOLVARIO.KJTool.Model.SkillDamage _damageRate;
         private int _normalMaxDamage;

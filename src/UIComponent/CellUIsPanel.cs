@@ -91,12 +91,12 @@ namespace SOLVARIO.KJTool.UIComponent
                     }
 
                     // クリティカル状態切り替えイベントを付加していく
-                    for (int r = 0; r < 2; r++)
+                    for (int c = 0; c < KJCommon.MAX_CELL_COL; c++)
                     {
-                        for (int c = 0; c < 4; c++)
+                        for (int r = 0; r < KJCommon.MAX_CELL_ROW; r++)
                         {
-                            var lab = aryLab[r, c];
-                            Cell cell = TargetProduct.aryCells[r, c];
+                            var lab = aryLab[c, r];
+                            Cell cell = TargetProduct.aryCells[c, r];
 
                             lab.Click += (a, b) =>
                             {
@@ -182,8 +182,8 @@ namespace SOLVARIO.KJTool.UIComponent
 
         public CellUIsPanel()
         {
-            aryCellUI = new CellUI[2, 4];
-            aryLab = new Label[2, 4];
+            aryCellUI = new CellUI[KJCommon.MAX_CELL_COL, KJCommon.MAX_CELL_ROW];
+            aryLab = new Label[KJCommon.MAX_CELL_COL, KJCommon.MAX_CELL_ROW];
             
             InitializeComponent();
 
