@@ -826,8 +826,8 @@ namespace SOLVARIO.KJTool.Forms
         void fsWatcher_Event(object sender, FileSystemEventArgs e)
         {
             // This is a relative path, so it resolves against the process's current directory.
-            var fileName = System.IO.Path.Combine(".\\Memo\\", TargetPrd.Name + ".txt");
-            btnOpenMemo.Text = (System.IO.File.Exists(fileName)) ? "手順メモ（有）" : "手順メモ（無）";
+            var fileName = Path.Combine(KJCommon.RoutinMemoFolder, TargetPrd.Name + ".txt");
+            btnOpenMemo.Text = (File.Exists(fileName)) ? "手順メモ（有）" : "手順メモ（無）";
         }
 
         private void btnExit_Click(object sender, EventArgs e)

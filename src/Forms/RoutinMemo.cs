@@ -9,11 +9,6 @@ namespace SOLVARIO.KJTool.Forms
     public partial class RoutinMemo : Form
     {
         /// <summary>
-        /// メモ保存先フォルダ
-        /// </summary>
-        private const string MemoDir = ".\\Memo\\";
-
-        /// <summary>
         /// Holds the product whose memo is shown; the register button builds its file path from
         /// this product's name.
         /// </summary>
@@ -35,7 +30,7 @@ namespace SOLVARIO.KJTool.Forms
                 // A null product leaves the text box as it is; no file is read.
                 if (_targetProduct != null)
                 {
-                    string path = Path.Combine(MemoDir, _targetProduct.Name + ".txt");
+                    string path = Path.Combine(KJCommon.RoutinMemoFolder, _targetProduct.Name + ".txt");
                     if (File.Exists(path))
                     {
                         // Read as Shift-JIS to match the encoding used when saving. If no file
@@ -72,12 +67,12 @@ namespace SOLVARIO.KJTool.Forms
 
             // The folder is created only when there is something to write, so clearing a memo
             // never creates an empty folder.
-            if (!isEmpty && !Directory.Exists(MemoDir))
+            if (!isEmpty && !Directory.Exists(KJCommon.RoutinMemoFolder))
             {
-                Directory.CreateDirectory(MemoDir);
+                Directory.CreateDirectory(KJCommon.RoutinMemoFolder);
             }
 
-            string path = Path.Combine(MemoDir, _targetProduct.Name + ".txt");
+            string path = Path.Combine(KJCommon.RoutinMemoFolder, _targetProduct.Name + ".txt");
             // Deleting happens only when the file exists. An empty memo with no file is a no-op,
             // but the confirmation message still appears.
             if (File.Exists(path) && isEmpty)

@@ -18,9 +18,9 @@ namespace SOLVARIO.KJTool.Forms
         private void SelectSimulateScene_Load(object sender, EventArgs e)
         {
             // With no saved file the grid just starts empty.
-            if (File.Exists("SimulateScenes.xml"))
+            if (File.Exists(Model.SimulateScene.DataFileName))
             {
-                this.dsSimulateScenes.ReadXml("SimulateScenes.xml");
+                this.dsSimulateScenes.ReadXml(Model.SimulateScene.DataFileName);
             }
         }
 
@@ -47,7 +47,7 @@ namespace SOLVARIO.KJTool.Forms
                     // Rewrites the whole XML file right away, so the deletion persists even if the
                     // dialog is then cancelled.
                     row.Delete();
-                    this.dsSimulateScenes.WriteXml("SimulateScenes.xml");
+                    this.dsSimulateScenes.WriteXml(Model.SimulateScene.DataFileName);
                     break;
                 default:
                     break;

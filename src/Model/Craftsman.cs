@@ -42,13 +42,13 @@ namespace SOLVARIO.KJTool.Model
 		/// <summary>光の鍛冶ハンマーを持っているか</summary>
 		public static bool IsHikariHammer
 		{
-			// Hammer type 6 is this hammer; a null Hammer counts as not held.
-			get { return Hammer != null && Hammer.Type == 6; }
+			// A null Hammer counts as not held.
+			get { return Hammer != null && Hammer.Type == (int)KajiHammer.HammerType.Lightning; }
 		}
 		/// <summary>奇跡の鍛冶ハンマーを持っているか</summary>
 		public static bool IsKisekiHammer
 		{
-			get { return Hammer != null && Hammer.Type == 5; }
+			get { return Hammer != null && Hammer.Type == (int)KajiHammer.HammerType.Miracle; }
 		}
 
 		/// <summary>ヘパイトスの炎 発動状況</summary>
