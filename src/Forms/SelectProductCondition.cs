@@ -1,5 +1,3 @@
-#region
-
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
@@ -7,8 +5,6 @@ using System.Windows.Forms;
 using SOLVARIO.KJTool.DataDefine;
 using SOLVARIO.KJTool.Model;
 using SOLVARIO.KJTool.UIComponent;
-
-#endregion
 
 namespace SOLVARIO.KJTool.Forms
 {
@@ -28,10 +24,10 @@ namespace SOLVARIO.KJTool.Forms
 
         private readonly IContainer components;
         private readonly NotSelectableButton btnStart;
-        private readonly ComboBox _cmbHammer;
-        private readonly BindingSource _hammerBindingSource;
-        private readonly ComboBox _cmbProduct;
-        private readonly BindingSource _levelsBindingSource;
+        private readonly ComboBox cmbHammer;
+        private readonly BindingSource hammerBindingSource;
+        private readonly ComboBox cmbProduct;
+        private readonly BindingSource levelsBindingSource;
         private readonly DataSetKJTool dataSetKJTool;
         private readonly ComboBox cmbLevels;
         private readonly Label label1;
@@ -55,10 +51,10 @@ namespace SOLVARIO.KJTool.Forms
         {
             components = new Container();
             dataSetKJTool = new DataSetKJTool();
-            _levelsBindingSource = new BindingSource(components);
-            _hammerBindingSource = new BindingSource(components);
-            _cmbHammer = new ComboBox();
-            _cmbProduct = new ComboBox();
+            levelsBindingSource = new BindingSource(components);
+            hammerBindingSource = new BindingSource(components);
+            cmbHammer = new ComboBox();
+            cmbProduct = new ComboBox();
             btnStart = new NotSelectableButton();
             label1 = new Label();
             label2 = new Label();
@@ -76,9 +72,9 @@ namespace SOLVARIO.KJTool.Forms
             label6 = new Label();
             btnBack = new NotSelectableButton();
             cbHaveKnack = new CheckBox();
-            ((ISupportInitialize) _levelsBindingSource).BeginInit();
+            ((ISupportInitialize) levelsBindingSource).BeginInit();
             ((ISupportInitialize) dataSetKJTool).BeginInit();
-            ((ISupportInitialize) _hammerBindingSource).BeginInit();
+            ((ISupportInitialize) hammerBindingSource).BeginInit();
             SuspendLayout();
             // 
             // btnStart
@@ -94,16 +90,16 @@ namespace SOLVARIO.KJTool.Forms
             // 
             // cmbProduct
             // 
-            _cmbProduct.DropDownStyle = ComboBoxStyle.DropDownList;
-            _cmbProduct.FormattingEnabled = true;
-            _cmbProduct.Location = new System.Drawing.Point(59, 63);
-            _cmbProduct.Name = "cmbProduct";
-            _cmbProduct.Size = new System.Drawing.Size(223, 20);
-            _cmbProduct.TabIndex = 1;
+            cmbProduct.DropDownStyle = ComboBoxStyle.DropDownList;
+            cmbProduct.FormattingEnabled = true;
+            cmbProduct.Location = new System.Drawing.Point(59, 63);
+            cmbProduct.Name = "cmbProduct";
+            cmbProduct.Size = new System.Drawing.Size(223, 20);
+            cmbProduct.TabIndex = 1;
             // 
             // cmbLevels
             // 
-            cmbLevels.DataSource = _levelsBindingSource;
+            cmbLevels.DataSource = levelsBindingSource;
             cmbLevels.DisplayMember = "Level";
             cmbLevels.DropDownStyle = ComboBoxStyle.DropDownList;
             cmbLevels.FormattingEnabled = true;
@@ -113,10 +109,10 @@ namespace SOLVARIO.KJTool.Forms
             cmbLevels.TabIndex = 2;
             cmbLevels.SelectedIndexChanged += new System.EventHandler(cmbLevels_SelectedIndexChanged);
             // 
-            // _levelsBindingSource
+            // levelsBindingSource
             // 
-            _levelsBindingSource.DataMember = "Levels";
-            _levelsBindingSource.DataSource = dataSetKJTool;
+            levelsBindingSource.DataMember = "Levels";
+            levelsBindingSource.DataSource = dataSetKJTool;
             // 
             // dataSetKJTool
             // 
@@ -125,20 +121,20 @@ namespace SOLVARIO.KJTool.Forms
             // 
             // cmbHammer
             // 
-            _cmbHammer.DataSource = _hammerBindingSource;
-            _cmbHammer.DropDownStyle = ComboBoxStyle.DropDownList;
-            _cmbHammer.FormattingEnabled = true;
-            _cmbHammer.Location = new System.Drawing.Point(59, 152);
-            _cmbHammer.Name = "cmbHammer";
-            _cmbHammer.Size = new System.Drawing.Size(121, 20);
-            _cmbHammer.TabIndex = 3;
-            _cmbHammer.SelectedIndexChanged += new System.EventHandler(cmbHammer_SelectedIndexChanged);
-            _cmbHammer.Format += new ListControlConvertEventHandler(cmbHammer_Format);
+            cmbHammer.DataSource = hammerBindingSource;
+            cmbHammer.DropDownStyle = ComboBoxStyle.DropDownList;
+            cmbHammer.FormattingEnabled = true;
+            cmbHammer.Location = new System.Drawing.Point(59, 152);
+            cmbHammer.Name = "cmbHammer";
+            cmbHammer.Size = new System.Drawing.Size(121, 20);
+            cmbHammer.TabIndex = 3;
+            cmbHammer.SelectedIndexChanged += new System.EventHandler(cmbHammer_SelectedIndexChanged);
+            cmbHammer.Format += new ListControlConvertEventHandler(cmbHammer_Format);
             // 
-            // _hammerBindingSource
+            // hammerBindingSource
             // 
-            _hammerBindingSource.DataMember = "Hammer";
-            _hammerBindingSource.DataSource = dataSetKJTool;
+            hammerBindingSource.DataMember = "Hammer";
+            hammerBindingSource.DataSource = dataSetKJTool;
             // 
             // label1
             // 
@@ -303,9 +299,9 @@ namespace SOLVARIO.KJTool.Forms
             Controls.Add(label3);
             Controls.Add(label2);
             Controls.Add(label1);
-            Controls.Add(_cmbHammer);
+            Controls.Add(cmbHammer);
             Controls.Add(cmbLevels);
-            Controls.Add(_cmbProduct);
+            Controls.Add(cmbProduct);
             Controls.Add(btnStart);
             FormBorderStyle = FormBorderStyle.FixedSingle;
             MaximizeBox = false;
@@ -313,9 +309,9 @@ namespace SOLVARIO.KJTool.Forms
             Name = "SelectProductCondition";
             Text = "商品選択";
             Load += new System.EventHandler(SelectProductCondition_Load);
-            ((ISupportInitialize) _levelsBindingSource).EndInit();
+            ((ISupportInitialize) levelsBindingSource).EndInit();
             ((ISupportInitialize) dataSetKJTool).EndInit();
-            ((ISupportInitialize) _hammerBindingSource).EndInit();
+            ((ISupportInitialize) hammerBindingSource).EndInit();
             ResumeLayout(false);
             PerformLayout();
         }
@@ -345,7 +341,7 @@ namespace SOLVARIO.KJTool.Forms
                 // Both casts assume a level and a tool are selected. That selection is set when
                 // simulation mode binds these combos.
                 var level = ((DataSetKJTool.LevelsRow) ((DataRowView) cmbLevels.SelectedItem).Row);
-                var hammer = ((DataSetKJTool.HammerRow) ((DataRowView) _cmbHammer.SelectedItem).Row);
+                var hammer = ((DataSetKJTool.HammerRow) ((DataRowView) cmbHammer.SelectedItem).Row);
 
                 // 保存
                 EnvironmentParam.LastSelectedLevel = level.Level;
@@ -378,7 +374,7 @@ namespace SOLVARIO.KJTool.Forms
 
             // The saved-scene entry needs no product here; its scene brings one.
             if (!SaveSimulateItem.Equals(cmbCraftmanKind.SelectedItem)
-                && (_cmbProduct.Items.Count < 0 || _cmbProduct.SelectedIndex < 0))
+                && (cmbProduct.Items.Count < 0 || cmbProduct.SelectedIndex < 0))
             {
                 MessageBox.Show("商品が選択されていません", "警告", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return;
@@ -420,7 +416,7 @@ namespace SOLVARIO.KJTool.Forms
                     {
                         // This relies on the product combo holding only Product items, as the
                         // crafter-type handler fills it.
-                        product = _cmbProduct.SelectedItem as Product;
+                        product = cmbProduct.SelectedItem as Product;
                     }
 
                     #endregion
@@ -437,10 +433,10 @@ namespace SOLVARIO.KJTool.Forms
                 Hide();
                 main.TargetPrd = product;
                 main.SimulateScene = SimulateScene;
-                var result1 = main.ShowDialog(this);
+                var mainResult = main.ShowDialog(this);
                 // Retry keeps the scene the main screen ended with and re-applies the mode setup,
                 // which locks this form onto the saved-scene entry.
-                if (result1 == DialogResult.Retry)
+                if (mainResult == DialogResult.Retry)
                 {
                     SimulateScene = main.SimulateScene;
                     PrgmModeSetting();
@@ -496,7 +492,7 @@ namespace SOLVARIO.KJTool.Forms
 
         private void cmbHammer_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            var row = ((DataSetKJTool.HammerRow)((DataRowView)_cmbHammer.SelectedItem).Row);
+            var row = ((DataSetKJTool.HammerRow)((DataRowView)cmbHammer.SelectedItem).Row);
             lblHammerConcentration.Text = row.AddConcentration.ToString();
             lblHammerCriticalRate.Text = row.CriticalRate.ToString();
             updateTotalConcentration();
@@ -521,16 +517,16 @@ namespace SOLVARIO.KJTool.Forms
                 // 0. This assumes the levels are stored in order from 1 with no gaps. A value
                 // outside the list throws.
                 cmbLevels.SelectedIndex = EnvironmentParam.LastSelectedLevel - 1;
-                _cmbHammer.DataSource = dsKJTool.Hammer;
+                cmbHammer.DataSource = dsKJTool.Hammer;
                 // The last tool is the default. The loop below overrides it with the saved tool.
                 // If several rows match the saved type and grade, the last one wins.
-                _cmbHammer.SelectedIndex = _cmbHammer.Items.Count - 1;
-                foreach (var item in _cmbHammer.Items)
+                cmbHammer.SelectedIndex = cmbHammer.Items.Count - 1;
+                foreach (var item in cmbHammer.Items)
                 {
                     var hammer = ((DataSetKJTool.HammerRow) ((DataRowView) item).Row);
                     if (hammer.Type == (int)EnvironmentParam.LastSelectedHammer.Type && hammer.Grade == EnvironmentParam.LastSelectedHammer.Grade)
                     {
-                        _cmbHammer.SelectedItem = item;
+                        cmbHammer.SelectedItem = item;
                     }
                 }
 
@@ -540,11 +536,11 @@ namespace SOLVARIO.KJTool.Forms
                 {
                     cmbCraftmanKind.SelectedItem = SaveSimulateItem;
                     cmbCraftmanKind.Enabled = false;
-                    _cmbProduct.Visible = false;
+                    cmbProduct.Visible = false;
                 }
 
                 cmbLevels.Enabled = true;
-                _cmbHammer.Enabled = true;
+                cmbHammer.Enabled = true;
                 cbHaveKnack.Enabled = true;
             }
             else
@@ -552,7 +548,7 @@ namespace SOLVARIO.KJTool.Forms
                 // Outside simulation mode the level, tool and knack controls are disabled and
                 // their stat labels are blanked. Start then skips the stat setup.
                 cmbLevels.Enabled = false;
-                _cmbHammer.Enabled = false;
+                cmbHammer.Enabled = false;
                 lblLevelConcentration.Text = string.Empty;
                 lblLevelCriticalRate.Text = string.Empty;
                 lblHammerConcentration.Text = string.Empty;
@@ -572,10 +568,10 @@ namespace SOLVARIO.KJTool.Forms
             // left in place.
             if (SaveSimulateItem.Equals(cmbCraftmanKind.SelectedItem))
             {
-                _cmbProduct.Visible = false;
+                cmbProduct.Visible = false;
                 return;
             }
-            _cmbProduct.Visible = true;
+            cmbProduct.Visible = true;
 
             // Index 0 is the favourites entry added at load time.
             if (cmbCraftmanKind.SelectedIndex == 0)
@@ -591,18 +587,18 @@ namespace SOLVARIO.KJTool.Forms
                 prd = KJCommon.ProductList.Where(p => Product.ProductKindPerCraftman[crft].Contains((Product.ProductKind) p.Kind));
             }
 
-            _cmbProduct.Items.Clear();
+            cmbProduct.Items.Clear();
             foreach (var p in prd)
             {
                 // Each row is wrapped in a new Product, so every rebuild of the list creates fresh
                 // objects.
-                _cmbProduct.Items.Add(new Product(p));
+                cmbProduct.Items.Add(new Product(p));
             }
             // An empty list leaves nothing selected, so Start shows the "no product selected"
             // warning.
-            if (_cmbProduct.Items.Count > 0)
+            if (cmbProduct.Items.Count > 0)
             {
-                _cmbProduct.SelectedIndex = 0;
+                cmbProduct.SelectedIndex = 0;
             }
         }
 
