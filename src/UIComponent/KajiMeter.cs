@@ -29,8 +29,8 @@ namespace SOLVARIO.KJTool.UIComponent
 		private object _baseImageLoc = new object();
         /// <summary>
         /// The background shape plus the green success band. It is built once and reused behind
-        /// every frame until RefreshBaseImage replaces it. It is locked because animation frames
-        /// read it from a timer thread.
+        /// every frame until RefreshBaseImage replaces it. It is locked while it is built or
+        /// replaced.
         /// </summary>
         private Bitmap BaseImage
         {
@@ -250,9 +250,9 @@ namespace SOLVARIO.KJTool.UIComponent
                 {
                     pbCanvas.Image.Dispose();
                 }
-                catch (Exception ex1)
+                catch (Exception ex)
                 {
-                    Trace.WriteLine(ex1);
+                    Trace.WriteLine(ex);
                 }
             }
             if (pbSKillArea != null && pbSKillArea.Image != null)
@@ -261,9 +261,9 @@ namespace SOLVARIO.KJTool.UIComponent
                 {
                     pbSKillArea.Image.Dispose();
                 }
-                catch (Exception ex2)
+                catch (Exception ex)
                 {
-                    Trace.WriteLine(ex2);
+                    Trace.WriteLine(ex);
                 }
             }
             if (_baseImage != null)
@@ -273,9 +273,9 @@ namespace SOLVARIO.KJTool.UIComponent
                     _baseImage.Dispose();
                     _baseImage = null;
                 }
-                catch (Exception ex3)
+                catch (Exception ex)
                 {
-                    Trace.WriteLine(ex3);
+                    Trace.WriteLine(ex);
                 }
             }
         }
@@ -468,7 +468,7 @@ namespace SOLVARIO.KJTool.UIComponent
 
             var tp = this._successAreaTop * BarTopRate;
             var pny = new Point(0);
-            var sz = new Size(0, pbSKillArea.Height + 0);
+            var sz = new Size(0, pbSKillArea.Height);
 
             var btmp = new Bitmap(pbSKillArea.Width, pbSKillArea.Height);
             var g = Graphics.FromImage(btmp);
