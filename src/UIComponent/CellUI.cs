@@ -91,7 +91,7 @@ namespace SOLVARIO.KJTool.UIComponent
 
                     if (EnvironmentParam.EnableAnimeEffect)
                     {
-                        // 15ms간격으로 6단계로 90ms천이
+                        // 15ms間隔の6段階、90msで遷移
                         var tm = new System.Timers.Timer();
                         tm.Interval = 15;
 
@@ -99,11 +99,11 @@ namespace SOLVARIO.KJTool.UIComponent
                         Color[] colGrad = backColoraray;
                         if (_isInputTarget)
                         {
-                            // 강조영역을 흰색->구현색으로 이동
+                            // 強調領域を白→強調色へ移す
                         }
                         else
                         {
-                            // 강조영역을 구현색->흰색으로 이동
+                            // 強調領域を強調色→白へ移す
                             colGrad = backColoraray.Reverse().ToArray();
                         }
 
@@ -139,16 +139,16 @@ namespace SOLVARIO.KJTool.UIComponent
                     }
                     else
                     {
-                        // 별도 스레드가 아니므로 시간간격은 고려할 필요 없음.
+                        // 別スレッドではないので、時間間隔は考えなくてよい。
                         this.SuspendLayout();
                         if (_isInputTarget)
                         {
-                            // 강조영역을 흰색->구현색으로 이동
+                            // 強調領域を白→強調色へ移す
                             BackColor = Color.LightPink;
                         }
                         else
                         {
-                            // 강조영역을 구현색->흰색으로 이동
+                            // 強調領域を強調色→白へ移す
                             BackColor = Color.White;
                         }
                         this.ResumeLayout(false);
@@ -460,7 +460,7 @@ namespace SOLVARIO.KJTool.UIComponent
             }
 
             timer = new System.Windows.Forms.Timer();
-            if (SOLVARIO.KJTool.Model.EnvironmentParam.EnableAnimeEffect)
+            if (EnvironmentParam.EnableAnimeEffect)
             {
                 timer.Interval = 100;
             }
