@@ -117,7 +117,7 @@ namespace SOLVARIO.KJTool.Forms
         private void tbRestConcentration_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Lets only the digits 0-9 and backspace (char 8) through. Pasted text is not
-            // filtered, so int.Parse below can still throw on non-digit input.
+            // filtered; inputCheck refuses what is no number.
             if ('0' > e.KeyChar || '9' < e.KeyChar)
             {
                 if (e.KeyChar != 8) e.Handled = true;
