@@ -444,7 +444,7 @@ namespace SOLVARIO.KJTool.Forms
                     //叩けるマスである
                     if (cellUIsPanel.aryCellUI[tgtColIdx, tgtRowIdx].Enabled)
                     {
-                        hitPts.Add(new System.Drawing.Point(tgtColIdx, tgtRowIdx));
+                        hitPts.Add(new Point(tgtColIdx, tgtRowIdx));
                     }
                 }
             }
@@ -525,7 +525,7 @@ namespace SOLVARIO.KJTool.Forms
                 {
                     Text = damage.ToString(),
                     Cell = damTgtCell,
-                    Kind = isCritical == true ? UIComponent.NotifyTips.NotifyKind.Critical : UIComponent.NotifyTips.NotifyKind.Normal
+                    Kind = isCritical ? UIComponent.NotifyTips.NotifyKind.Critical : UIComponent.NotifyTips.NotifyKind.Normal
                 };
                 cellUIsPanel.aryCellUI[pt.X, pt.Y].NotifyQueue.Enqueue(tips);
 
@@ -610,8 +610,7 @@ namespace SOLVARIO.KJTool.Forms
                 //バリア等による無効化
                 if (TargetPrd.aryCells[colIdx, rowIdx].Enabled)
                 {
-                    var prs = new System.Drawing.Point(colIdx, rowIdx);
-                    retPts.Add(prs);
+                    retPts.Add(new Point(colIdx, rowIdx));
                 }
 
             }
